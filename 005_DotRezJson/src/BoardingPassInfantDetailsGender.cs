@@ -1,0 +1,13 @@
+namespace DotRezJson
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "9.11.0.0 (Newtonsoft.Json v12.0.0.0)")]
+    public enum BoardingPassInfantDetailsGender
+    {
+        [System.Runtime.Serialization.EnumMember(Value = @"XX")]
+        XX = 0,
+        [System.Runtime.Serialization.EnumMember(Value = @"Male")]
+        Male = 1,
+        [System.Runtime.Serialization.EnumMember(Value = @"Female")]
+        Female = 2,
+    }
+}

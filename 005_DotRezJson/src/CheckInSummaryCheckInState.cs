@@ -1,0 +1,32 @@
+// ReSharper disable All
+using System.ComponentModel.DataAnnotations;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.Runtime.Serialization;
+
+namespace DotRezJson
+{
+	#pragma warning disable // Disable all warnings
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.11.0.0 (Newtonsoft.Json v12.0.0.0)")]
+	public enum CheckInSummaryCheckInState
+	{
+		[System.Runtime.Serialization.EnumMember(Value = "Unknown")]
+		Unknown = 0,
+	
+		[System.Runtime.Serialization.EnumMember(Value = "MissingTravelDocuments")]
+		MissingTravelDocuments = 1,
+	
+		[System.Runtime.Serialization.EnumMember(Value = "SeatsNotChosen")]
+		SeatsNotChosen = 2,
+	
+		[System.Runtime.Serialization.EnumMember(Value = "GetBoardingPass")]
+		GetBoardingPass = 3,
+	
+		[System.Runtime.Serialization.EnumMember(Value = "AllFlightsCancelled")]
+		AllFlightsCancelled = 4,	
+	}
+	#pragma warning restore  // Enable all warnings
+}

@@ -1,0 +1,26 @@
+// ReSharper disable All
+using System.ComponentModel.DataAnnotations;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.Runtime.Serialization;
+
+namespace DotRezJson
+{
+	#pragma warning disable // Disable all warnings
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.11.0.0 (Newtonsoft.Json v12.0.0.0)")]
+	public enum CheckinSeatSeatType
+	{
+		[System.Runtime.Serialization.EnumMember(Value = "Window")]
+		Window = 0,
+	
+		[System.Runtime.Serialization.EnumMember(Value = "Aisle")]
+		Aisle = 1,
+	
+		[System.Runtime.Serialization.EnumMember(Value = "Center")]
+		Center = 2,	
+	}
+	#pragma warning restore  // Enable all warnings
+}

@@ -1,0 +1,32 @@
+// ReSharper disable All
+using System.ComponentModel.DataAnnotations;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.Runtime.Serialization;
+
+namespace DotRezJson
+{
+	#pragma warning disable // Disable all warnings
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.11.0.0 (Newtonsoft.Json v12.0.0.0)")]
+	public enum CheckinTripDetailsJourneyType
+	{
+		[System.Runtime.Serialization.EnumMember(Value = "None")]
+		None = 0,
+	
+		[System.Runtime.Serialization.EnumMember(Value = "Outbound")]
+		Outbound = 1,
+	
+		[System.Runtime.Serialization.EnumMember(Value = "Inbound")]
+		Inbound = 2,
+	
+		[System.Runtime.Serialization.EnumMember(Value = "FlightOne")]
+		FlightOne = 3,
+	
+		[System.Runtime.Serialization.EnumMember(Value = "FlightTwo")]
+		FlightTwo = 4,	
+	}
+	#pragma warning restore  // Enable all warnings
+}

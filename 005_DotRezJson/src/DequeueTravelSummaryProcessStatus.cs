@@ -1,0 +1,18 @@
+using System.Dynamic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.ComponentModel.DataAnnotations;
+using System.CodeDom.Compiler;
+
+namespace DotRezJson
+{
+    [GeneratedCode("NJsonSchema", "9.11.0.0 (Newtonsoft.Json v12.0.0.0)")]
+    public enum DequeueTravelSummaryProcessStatus
+    {
+        [EnumMember(Value = @"Ready")]
+        Ready = 0,
+        [EnumMember(Value = @"Pending")]
+        Pending = 1,
+    }
+}

@@ -1,0 +1,30 @@
+using DotRezJson.Converters;
+using System;
+using System.Collections.ObjectModel;
+using Newtonsoft.Json;
+
+namespace DotRezJson
+{
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.11.0.0 (Newtonsoft.Json v12.0.0.0)")]
+	public class FriendResponse
+	{
+		[JsonProperty("friendKey", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+		public string FriendKey { get; set; }
+
+		[JsonProperty("documents", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+		public System.Collections.ObjectModel.ObservableCollection<CyrerexTravelDocumentInfo> Documents { get; set; }
+
+		[JsonProperty("email", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+		public string Email { get; set; }
+
+		[JsonProperty("name", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+		public MemberFriendName Name { get; set; }
+
+		[JsonProperty("passengerType", Required = Required.Always)]
+		[JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
+		public FriendResponsePassengerType PassengerType { get; set; }
+
+		[JsonProperty("dateOfBirth", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+		public System.DateTime? DateOfBirth { get; set; }
+	}
+}

@@ -1,0 +1,11 @@
+namespace DotRezJson
+{
+    using System = global::System;
+
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.11.0.0 (Newtonsoft.Json v12.0.0.0)")]
+    public class MarkBookingAsFavouriteRequest 
+    {
+        [Newtonsoft.Json.JsonProperty("isFavourite", Required = Newtonsoft.Json.Required.Always)]
+        public bool IsFavourite { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+namespace DotRezJson {
+    using System = global::System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "9.11.0.0 (Newtonsoft.Json v12.0.0.0)")]
+    public class PayPalStoredPaymentCreateRequest {
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("email", Required=Newtonsoft.Json.Required.Default, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
+        public string Email {
+            get;
+            set;
+        }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("default", Required=Newtonsoft.Json.Required.Always)]
+        public bool Default {
+            get;
+            set;
+        }
+    }
+}

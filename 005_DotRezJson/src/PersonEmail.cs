@@ -1,0 +1,32 @@
+namespace DotRezJson {
+    using System = global::System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "9.11.0.0 (Newtonsoft.Json v12.0.0.0)")]
+    public class PersonEmail {
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("personEmailKey", Required=Newtonsoft.Json.Required.Default, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
+        public string PersonEmailKey {
+            get;
+            set;
+        }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("type", Required=Newtonsoft.Json.Required.Always)]
+        public string Type {
+            get;
+            set;
+        }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("email", Required=Newtonsoft.Json.Required.Always)]
+        public string Email {
+            get;
+            set;
+        }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("default", Required=Newtonsoft.Json.Required.Always)]
+        public bool Default {
+            get;
+            set;
+        }
+    }
+}

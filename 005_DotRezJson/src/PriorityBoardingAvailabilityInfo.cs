@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace DotRezJson
+{
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.11.0.0 (Newtonsoft.Json v12.0.0.0)")]
+    public class PriorityBoardingAvailabilityInfo
+    {
+        [JsonProperty("journeyKey", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        public string JourneyKey { get; set; }
+    
+        [JsonProperty("reason", Required = Required.Always)]
+        [JsonConverter(typeof(StringEnumConverter))]
+        public PriorityBoardingAvailabilityInfoReason Reason { get; set; }
+    
+        [JsonProperty("isAmountLimited", Required = Required.Always)]
+        public bool IsAmountLimited { get; set; }
+    
+        [JsonProperty("numberOfRemainedPBRDs", Required = Required.Always)]
+        public int NumberOfRemainedPBRDs { get; set; }
+    
+        [JsonProperty("megaTrialIncluded", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        public bool? MegaTrialIncluded { get; set; }
+    
+        [JsonProperty("passengers", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        public ObservableCollection<ExtrasPassengerAvailabilityInfo> Passengers { get; set; }
+    
+        [JsonProperty("amountOfServices", Required = Required.Always)]
+        public int AmountOfServices { get; set; }
+    
+        [JsonProperty("isVisible", Required = Required.Always)]
+        public bool IsVisible { get; set; }
+    
+        [JsonProperty("isEnabled", Required = Required.Always)]
+        public bool IsEnabled { get; set; }
+    
+        [JsonProperty("isBuyingExpired", Required = Required.Always)]
+        public bool IsBuyingExpired { get; set; }
+    
+        [JsonProperty("itemPrice", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        public Price ItemPrice { get; set; }
+    
+        [JsonProperty("itemAlternativePrice", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        public Price ItemAlternativePrice { get; set; }
+
+        [JsonProperty("viewData", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        public IDictionary<string, string> ViewData { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+namespace DotRezJson
+{
+    using System = global::System;
+
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.11.0.0 (Newtonsoft.Json v12.0.0.0)")]
+    public class SsrDesignatorRequest 
+    {
+        [Newtonsoft.Json.JsonProperty("ssrCode", Required = Newtonsoft.Json.Required.Always)]
+        public string SsrCode { get; set; }
+
+        [Newtonsoft.Json.JsonProperty("count", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public int? Count { get; set; }
+
+        [Newtonsoft.Json.JsonProperty("designator", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public MarketDesignator Designator { get; set; }
+    }
+}

@@ -1,0 +1,21 @@
+namespace DotRezJson {
+    using System = global::System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "9.11.0.0 (Newtonsoft.Json v12.0.0.0)")]
+    public class UserRoleCreateRequest {
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("roleCode", Required=Newtonsoft.Json.Required.Always)]
+        public string RoleCode {get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("effectiveDays", Required=Newtonsoft.Json.Required.Default, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore, ItemConverterType=typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
+        public System.Collections.ObjectModel.ObservableCollection<EffectiveDays2> EffectiveDays {get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("effectiveAfter", Required=Newtonsoft.Json.Required.Always)]
+        public System.DateTime EffectiveAfter {get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("effectiveBefore", Required=Newtonsoft.Json.Required.Default, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
+        public System.DateTime? EffectiveBefore {get; set; }
+    }
+    
+}
