@@ -1,0 +1,27 @@
+// Stand-in for Android's Log: keeps each entry, in order, so the host can print what was logged.
+using System.Collections.Generic;
+
+namespace Android.Util
+{
+    public static partial class Log
+    {
+        public static readonly List<string> Entries = new List<string>();
+
+        static int Write(string level, string tag, string msg)
+        {
+            lock (Entries)
+            {
+                Entries.Add(level + "/" + tag + ": " + msg);
+            }
+            return msg?.Length ?? 0;
+        }
+
+        public static int Debug(string tag, string msg) => Write("D", tag, msg);
+
+        public static int Info(string tag, string msg) => Write("I", tag, msg);
+
+        public static int Warn(string tag, string msg) => Write("W", tag, msg);
+
+        public static int Error(string tag, string msg) => Write("E", tag, msg);
+    }
+}
