@@ -1,4 +1,3 @@
-using DotRezJson.Converters;
 using System;
 using Newtonsoft.Json;
 

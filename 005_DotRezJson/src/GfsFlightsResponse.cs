@@ -1,4 +1,3 @@
-using DotRezJson.Converters;
 using Newtonsoft.Json;
 
 namespace DotRezJson

@@ -1,4 +1,3 @@
-using System = global::System;
 namespace DotRezJson {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "9.11.0.0 (Newtonsoft.Json v12.0.0.0)")]
     public class Prm

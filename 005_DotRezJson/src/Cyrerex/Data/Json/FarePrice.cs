@@ -1,4 +1,3 @@
-using Cyrerex.Data.Entities;
 
 namespace Cyrerex.Data.Json
 {

@@ -1,5 +1,4 @@
 using System;
-using Cyrerex.Data.Entities.QueryResult;
 using DotRezJson;
 
 namespace Cyrerex.Data.Models
