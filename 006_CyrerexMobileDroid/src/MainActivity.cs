@@ -28,6 +28,7 @@ namespace Cyrerex.Mobile.Droid
             Current = this;
             AndroidClipboardManager = (ClipboardManager)GetSystemService(Context.ClipboardService);
             Forms.Init(this, savedInstanceState);
+            FormatConfig.Init(false);
             RegisterServices();
             LoadApplication(new App());
         }

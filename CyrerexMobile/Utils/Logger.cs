@@ -31,7 +31,7 @@ namespace Cyrerex.Mobile.Utils
     /// Posts the app's log entries to the platform's console logger: errors and critical entries as errors,
     /// the rest as information.
     /// </summary>
-    public static class Logger
+    public static partial class Logger
     {
         public static void PostLogger(string key, AppLogLevel level, string text, AppLayer layer = AppLayer.Mobile, Exception newexepction = null)
         {

@@ -1,5 +1,5 @@
 // Stand-in for Xamarin.Forms' FormsAppCompatActivity: the activity that hosts a Forms Application and
-// hands it the activity's lifecycle.
+// hands it the activity's lifecycle; the platform shows the application's main page.
 using Android.App;
 
 namespace Xamarin.Forms.Platform.Android
@@ -12,6 +12,7 @@ namespace Xamarin.Forms.Platform.Android
         {
             Application = application;
             Xamarin.Forms.Application.Current = application;
+            new Platform(this, application);
         }
 
         protected override void OnStart()

@@ -1,0 +1,18 @@
+using Cyrerex.Mobile.Controls;
+using Cyrerex.Mobile.Controls.Controls;
+using Cyrerex.Mobile.Controls.Renderers.CustomControls;
+using Cyrerex.Mobile.CustomControls;
+using Cyrerex.Mobile.Droid.Controls.FormattedText;
+using Cyrerex.Mobile.Droid.CustomRenderer;
+using Xamarin.Forms;
+
+// Renderers that carry no ExportRenderer of their own, each for the control that it renders.
+[assembly: ExportRenderer(typeof(BoldLabel), typeof(BoldLabelRenderer))]
+[assembly: ExportRenderer(typeof(BorderedLabel), typeof(BorderedLabelRenderer))]
+[assembly: ExportRenderer(typeof(CnLabel), typeof(CnLabelRenderer))]
+[assembly: ExportRenderer(typeof(FontLabel), typeof(FontLabelRenderer))]
+[assembly: ExportRenderer(typeof(GraphicLabel), typeof(GraphicLabelRenderer))]
+[assembly: ExportRenderer(typeof(H6Label), typeof(H6LabelRenderer))]
+[assembly: ExportRenderer(typeof(LineSpacingLabel), typeof(lineSpacingLabelRenderer))]
+[assembly: ExportRenderer(typeof(OblLabel), typeof(OblLabelRenderer))]
+[assembly: ExportRenderer(typeof(FormattedText), typeof(FormattedTextRenderer))]

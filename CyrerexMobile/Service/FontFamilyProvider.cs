@@ -1,0 +1,46 @@
+using System;
+using System.Linq;
+using Cyrerex.Mobile.Common.Enums;
+
+namespace Cyrerex.Mobile.Service
+{
+    /// <summary>
+    /// Names the font of each FontType: a file name on Android (which loads it from the assets), the
+    /// font's name on iOS.
+    /// </summary>
+    public static class FontFamilyProvider
+    {
+        /// <summary>
+        /// Trade Gothic has Latin letters only, so text in a language written in another script
+        /// uses Roboto. The icon fonts are the same for every language.
+        /// </summary>
+        private static readonly string[] NonLatinLanguages = { "ru", "uk", "bg", "el", "ar", "he", "zh", "ja", "ko" };
+
+        public static string GetFontFileName(FontType fontType, OsType osType, string cultureName = null)
+        {
+            var language = cultureName?.Split('-')[0].ToLowerInvariant();
+            var latin = !NonLatinLanguages.Contains(language);
+            string fontName;
+            switch (fontType)
+            {
+                case FontType.Bold:
+                case FontType.StdBold:
+                    fontName = latin ? "TradeGothicLTStd-Bd2.otf" : "Roboto-Bold.ttf";
+                    break;
+                case FontType.CondensedBold:
+                    fontName = latin ? "TradeGothicLTStd-BdCn20.otf" : "Roboto-Bold.ttf";
+                    break;
+                case FontType.Figures:
+                case FontType.Icomoon:
+                    fontName = "icomoon.ttf";
+                    break;
+                default:
+                    fontName = latin ? "TradeGothicLTStd.otf" : "Roboto-Regular.ttf";
+                    break;
+            }
+
+            // iOS finds a font by its name, without the file's extension.
+            return osType == OsType.Android ? fontName : fontName.Substring(0, fontName.LastIndexOf(".", StringComparison.Ordinal));
+        }
+    }
+}

@@ -1,0 +1,17 @@
+namespace Cyrerex.Mobile.Service
+{
+    /// <summary>
+    /// The app's fonts, by their use.
+    /// </summary>
+    public enum FontType
+    {
+        Normal,
+        Regular,
+        Std,
+        Bold,
+        StdBold,
+        CondensedBold,
+        Figures,
+        Icomoon,
+    }
+}

@@ -1,0 +1,19 @@
+// Stand-in for Android's Application: the app's assets (the Assets folder shipped beside the app) and
+// its resources, on a phone's display (1080 x 1920 pixels at density 3).
+using Android.Content.Res;
+using Android.Util;
+
+namespace Android.App
+{
+    public partial class Application
+    {
+        AssetManager assets;
+        Resources resources;
+
+        public override AssetManager Assets =>
+            assets ??= new AssetManager(System.IO.Path.Combine(System.AppContext.BaseDirectory, "Assets"));
+
+        public override Resources Resources =>
+            resources ??= new Resources(Assets, new DisplayMetrics { Density = 3, ScaledDensity = 3, WidthPixels = 1080, HeightPixels = 1920 });
+    }
+}
