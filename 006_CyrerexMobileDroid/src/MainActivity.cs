@@ -1,7 +1,16 @@
 using Android.App;
 using Android.Content;
 using Android.OS;
+using Card.IO;
+using Cyrerex.Mobile.Droid.Haptic;
+using Cyrerex.Mobile.Droid.Localization;
+using Cyrerex.Mobile.Droid.PlatformServices;
+using Cyrerex.Mobile.Droid.Rating;
+using Cyrerex.Mobile.Localization;
+using Cyrerex.Mobile.PlatformServices.Interfaces;
+using Cyrerex.Mobile.Rating;
 using Cyrerex.Mobile.Service;
+using Cyrerex.Mobile.Service.Interfaces;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
@@ -28,6 +37,8 @@ namespace Cyrerex.Mobile.Droid
             Current = this;
             AndroidClipboardManager = (ClipboardManager)GetSystemService(Context.ClipboardService);
             Forms.Init(this, savedInstanceState);
+            Xamarin.Essentials.Platform.Init(this, savedInstanceState);
+            App.ScreenWidth = Resources.DisplayMetrics.WidthPixels / Resources.DisplayMetrics.Density;
             RegisterServices();
             LoadApplication(new App());
         }
@@ -37,12 +48,40 @@ namespace Cyrerex.Mobile.Droid
         /// </summary>
         void RegisterServices()
         {
+            var storage = new Storage();
+            Register<IStorage>(storage);
+            Register<IUserSettingsService>(new UserSettingsService(storage));
+            Register<INavigationExtendService>(new NavigationExtendService());
+            Register<IClipboardService>(new ClipboardService());
+            Register<ILocalize>(new Localize());
+            Register<IConsoleLogger>(new ConsoleLogger());
+            Register<IDeviceService>(new DeviceService(this));
+            Register<IHttpClientMessageHandlerProvider>(new HttpClientMessageHandlerProvider());
+            Register<IHapticNotificator>(new HapticNotificator());
+            Register<IRatingService>(new RatingService());
+            Register<ICalendarService>(new CalendarService());
+            Register<ICardReaderService>(new CardReaderService());
+            Register<IOneSignalService>(new OneSignalService());
+            Register<IAnalyticsService>(new AnalyticsService(ServiceLocator.Default.GetInstance<INavigationExtendService>()));
+            Register<IAnalyticsManager>(new AnalyticsManager());
         }
 
         static void Register<T>(T service) where T : class
         {
             ServiceLocator.Default.Register(service);
             DependencyService.RegisterSingleton(service);
+        }
+
+        /// <summary>
+        /// Hands the card scanner's result to the card reader service, which started it under its request code.
+        /// </summary>
+        protected override void OnActivityResult(int requestCode, Result resultCode, Intent data)
+        {
+            base.OnActivityResult(requestCode, resultCode, data);
+            if (requestCode == CardReaderService.ScanResultCode && data != null && data.HasExtra(CardIOActivity.ExtraScanResult))
+            {
+                ServiceLocator.Default.GetInstance<ICardReaderService>().ScanCompleted(data.GetParcelableExtra(CardIOActivity.ExtraScanResult));
+            }
         }
 
         protected override void OnResume()

@@ -4,6 +4,7 @@ using Android.OS;
 using Cyrerex.Mobile.Common.Enums;
 using Cyrerex.Mobile.PlatformServices.Interfaces;
 using Cyrerex.Mobile.Service.Interfaces;
+using Cyrerex.Mobile.Service;
 using Cyrerex.Mobile.Utils;
 
 namespace Cyrerex.Mobile.Droid.Haptic

@@ -1,7 +1,6 @@
 using System;
 using Android.App;
 using Android.Content;
-using Android.Text;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Cyrerex.Mobile.PlatformServices.Interfaces;

@@ -11,7 +11,6 @@ using Android.Runtime;
 using Android.Views.InputMethods;
 using AndroidX.Browser.CustomTabs;
 using Cyrerex.Mobile.Common.Enums;
-using Cyrerex.Mobile.Helpers;
 using Cyrerex.Mobile.PlatformServices.Interfaces;
 using Cyrerex.Mobile.Resources;
 using Cyrerex.Mobile.ViewModel;
@@ -21,7 +20,6 @@ using Xamarin.Forms.PlatformConfiguration;
 using Application = Android.App.Application;
 using Environment = Android.OS.Environment;
 using Uri = Android.Net.Uri;
-using Cyrerex.Mobile.Views;
 using Xamarin.Essentials;
 
 namespace Cyrerex.Mobile.Droid.PlatformServices
@@ -183,7 +181,7 @@ namespace Cyrerex.Mobile.Droid.PlatformServices
 
         public string GetDeviceManufacturer()
         {
-            return DeviceInfo.Manufacturer;
+            return Xamarin.Essentials.DeviceInfo.Manufacturer;
         }
 
         public Thickness GetSaveAreaInsets()

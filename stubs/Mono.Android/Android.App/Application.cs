@@ -15,6 +15,7 @@ namespace Android.App
             DataDir = dataDir;
             System.IO.Directory.CreateDirectory(dataDir);
             services[ClipboardService] = new ClipboardManager();
+            InitDeviceServices();
             Context = this;
         }
 

@@ -24,7 +24,7 @@ public class MonthView : Android.Views.View
 {
     public const int MonthRowHeight = 50;
     
-    private Localization.ILocalize _localize;
+    private ILocalize _localize;
 
     #region Private static constants
 

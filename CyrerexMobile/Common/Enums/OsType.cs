@@ -1,0 +1,7 @@
+namespace Cyrerex.Mobile.Common.Enums
+{
+    public enum OsType
+    {
+        Android,
+    }
+}

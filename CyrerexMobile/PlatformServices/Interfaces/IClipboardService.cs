@@ -1,0 +1,7 @@
+namespace Cyrerex.Mobile.PlatformServices.Interfaces
+{
+    public interface IClipboardService
+    {
+        void CopyToClipboard(string text);
+    }
+}

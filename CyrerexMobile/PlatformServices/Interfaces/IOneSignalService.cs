@@ -1,0 +1,7 @@
+namespace Cyrerex.Mobile.PlatformServices.Interfaces
+{
+    public interface IOneSignalService
+    {
+        void SetEmail(string email);
+    }
+}

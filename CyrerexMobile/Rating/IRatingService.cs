@@ -1,0 +1,9 @@
+namespace Cyrerex.Mobile.Rating
+{
+    public interface IRatingService
+    {
+        void RequestReview();
+
+        bool CanShowPopup();
+    }
+}

@@ -1,0 +1,65 @@
+// Stand-in for Android's Resources: the display's metrics, and the ids of the app's resources, which Xamarin.Android
+// generates as Resource.<Type>.<name> constants in the app's and its libraries' assemblies.
+using System;
+using System.Linq;
+using System.Reflection;
+using Android.Util;
+
+namespace Android.Content.Res
+{
+    public partial class Resources : Java.Lang.Object
+    {
+        public Resources(DisplayMetrics metrics)
+        {
+            DisplayMetrics = metrics;
+        }
+
+        /// <summary>
+        /// The system's resources, with the device's display: 1080 by 2340 pixels at 3 pixels a dp.
+        /// </summary>
+        public static Resources System { get; } = new Resources(new DisplayMetrics { WidthPixels = 1080, HeightPixels = 2340, Density = 3, ScaledDensity = 3 });
+
+        public DisplayMetrics DisplayMetrics { get; }
+
+        /// <summary>
+        /// The id of the named resource of the type ("drawable", "layout" ...), or 0 when there is none.
+        /// </summary>
+        public int GetIdentifier(string name, string defType, string defPackage)
+        {
+            var typeName = "Resource+" + char.ToUpperInvariant(defType[0]) + defType.Substring(1);
+            foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic))
+            {
+                Type[] types;
+                try
+                {
+                    types = assembly.GetTypes();
+                }
+                catch (ReflectionTypeLoadException e)
+                {
+                    types = e.Types.Where(t => t != null).ToArray();
+                }
+                var field = types
+                    .Where(t => t.FullName == typeName || t.FullName.EndsWith("." + typeName, StringComparison.Ordinal))
+                    .Select(t => t.GetField(name, BindingFlags.Public | BindingFlags.Static))
+                    .FirstOrDefault(f => f != null && f.FieldType == typeof(int));
+                if (field != null)
+                    return (int)field.GetValue(null);
+            }
+            return 0;
+        }
+    }
+}
+
+namespace Android.Util
+{
+    public partial class DisplayMetrics : Java.Lang.Object
+    {
+        public int WidthPixels { get; set; }
+
+        public int HeightPixels { get; set; }
+
+        public float Density { get; set; }
+
+        public float ScaledDensity { get; set; }
+    }
+}

@@ -1,0 +1,38 @@
+// Stand-in for Android's Context: the device services, files and activities that the app's platform services use.
+using Android.Content.PM;
+using Android.Content.Res;
+
+namespace Android.Content
+{
+    public abstract partial class Context
+    {
+        public const string VibratorService = "vibrator";
+
+        public const string ConnectivityService = "connectivity";
+
+        public const string InputMethodService = "input_method";
+
+        public abstract ISharedPreferences GetSharedPreferences(string name, FileCreationMode mode);
+
+        public abstract void StartActivity(Intent intent);
+
+        public abstract ContentResolver ContentResolver { get; }
+
+        public abstract Resources Resources { get; }
+
+        public abstract PackageManager PackageManager { get; }
+    }
+
+    public partial class ContextWrapper
+    {
+        public override ISharedPreferences GetSharedPreferences(string name, FileCreationMode mode) => BaseContext?.GetSharedPreferences(name, mode);
+
+        public override void StartActivity(Intent intent) => BaseContext?.StartActivity(intent);
+
+        public override ContentResolver ContentResolver => BaseContext?.ContentResolver;
+
+        public override Resources Resources => BaseContext?.Resources;
+
+        public override PackageManager PackageManager => BaseContext?.PackageManager;
+    }
+}
