@@ -110,7 +110,7 @@ namespace Cyrerex.Tests.Renderers
             }
             finally
             {
-                Build.VERSION.SdkInt = BuildVersionCodes.Q;
+                Build.VERSION.SdkInt = BuildVersionCodes.Tiramisu;
             }
         }
 

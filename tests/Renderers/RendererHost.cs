@@ -17,19 +17,10 @@ namespace Cyrerex.Tests.Renderers
     {
         public static TextView Render(View control)
         {
-            ServiceLocator.Default.Register<ILocalize>(new CurrentCultureLocalize());
-            new Android.App.Application("com.cyrerex.mobile", Path.Combine(Path.GetTempPath(), "cyrerex-renderers"));
-            var activity = new MainActivity();
-            activity.PerformCreate(null);
+            var activity = AppLauncher.Launch();
             activity.Application.MainPage = new ContentPage { Content = new StackLayout { Children = { control } } };
             return (TextView)Platform.GetRenderer(control).View;
         }
 
-        class CurrentCultureLocalize : ILocalize
-        {
-            public CultureInfo GetCurrentCultureInfo() => CultureInfo.CurrentCulture;
-
-            public void SetCurrentCulureInfo(CultureInfo ci) => CultureInfo.CurrentCulture = ci;
-        }
     }
 }

@@ -8,13 +8,14 @@ namespace Android.OS
         M = 23,
         O = 26,
         Q = 29,
+        Tiramisu = 33,
     }
 
     public static partial class Build
     {
         public static partial class VERSION
         {
-            public static BuildVersionCodes SdkInt { get; set; } = BuildVersionCodes.Q;
+            public static BuildVersionCodes SdkInt { get; set; } = BuildVersionCodes.Tiramisu;
         }
     }
 }
