@@ -60,6 +60,7 @@ namespace Cyrerex.Mobile.Droid
             Register<IHttpClientMessageHandlerProvider>(new HttpClientMessageHandlerProvider());
             Register<IHapticNotificator>(new HapticNotificator());
             Register<IRatingService>(new RatingService());
+            Register<ICalculateTextSize>(new CalculateTextSize());
             Register<ICalendarService>(new CalendarService());
             Register<ICardReaderService>(new CardReaderService());
             Register<IOneSignalService>(new OneSignalService());

@@ -186,5 +186,16 @@ namespace Cyrerex.Tests.Services
             Assert.Equal("market://details?id=com.cyrerex.mobile", intent.Data.ToString());
             Assert.Equal(ActivityFlags.NewTask, intent.Flags);
         }
+
+        [Fact]
+        public void TextWidth_InAFontAndSize_CappedAtTheWidthLimit_ZeroWithoutTextOrFont()
+        {
+            Launch();
+            var textSize = Service<ICalculateTextSize>();
+            Assert.Equal(100, textSize.CalculateWidth("abcdefghij", "TradeGothicLTStd.otf#Trade Gothic LT Std", 20));
+            Assert.Equal(1000, textSize.CalculateWidth(new string('a', 200), "TradeGothicLTStd.otf#Trade Gothic LT Std", 20));
+            Assert.Equal(0, textSize.CalculateWidth("", "TradeGothicLTStd.otf#Trade Gothic LT Std", 20));
+            Assert.Equal(0, textSize.CalculateWidth("abc", null, 20));
+        }
     }
 }
