@@ -9,8 +9,8 @@ namespace Cyrerex.Mobile.Helper
     public static class NotificationsHelper
     {
         /// <summary>
-        /// An offer link (without its scheme) is valid when it names the offers page and each of its query
-        /// parameters is a key=value pair.
+        /// An offer link (without its scheme) is valid when it names the offers page and its query parses as
+        /// the service's ParseParameters reads it: each pair has a key and "=", and no key repeats.
         /// </summary>
         public static bool ValidateOfferUrl(string url)
         {
@@ -18,7 +18,11 @@ namespace Cyrerex.Mobile.Helper
                 return false;
 
             var query = url.IndexOf('?') >= 0 ? url.Substring(url.IndexOf('?') + 1) : string.Empty;
-            return query.Length == 0 || query.Split('&').All(pair => pair.Split('=').Length == 2 && pair.Split('=')[0].Length > 0);
+            if (query.Length == 0)
+                return true;
+
+            var keys = query.Split('&').Select(pair => pair.IndexOf('=') > 0 ? pair.Substring(0, pair.IndexOf('=')) : null).ToList();
+            return keys.All(key => key != null) && keys.Distinct().Count() == keys.Count;
         }
 
         /// <summary>
