@@ -8,6 +8,7 @@ namespace Java.Lang
     {
         public Object()
         {
+            Handle = Jvm.Vm.Register(this);
         }
 
         public Object(IntPtr handle, JniHandleOwnership transfer)
