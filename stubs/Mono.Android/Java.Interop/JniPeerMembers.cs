@@ -32,6 +32,11 @@ namespace Java.Interop
             this.value = (long)value;
         }
 
+        public JniArgumentValue(bool value)
+        {
+            this.value = value ? 1 : 0;
+        }
+
         public JniArgumentValue(int value)
         {
             this.value = value;
