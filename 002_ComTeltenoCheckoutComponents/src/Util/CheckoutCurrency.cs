@@ -910,7 +910,7 @@ namespace Com.Telteno.Checkout.Components.Util
         /// <summary>
         /// The fraction digits.
         /// </summary>
-        public int FractionDigits
+        public unsafe int FractionDigits
         {
             // The Register attribute ties this getter to the Java method getFractionDigits with
             // signature "()I". The name and signature must match the string passed to
@@ -1041,7 +1041,7 @@ namespace Com.Telteno.Checkout.Components.Util
         /// </summary>
         /// <returns>The values.</returns>
         [global::Android.Runtime.Register("values", "()[Lcom/telteno/checkout/components/util/CheckoutCurrency;", "")]
-        public static CheckoutCurrency[] Values()
+        public static unsafe CheckoutCurrency[] Values()
         {
             // The Java values() array is in declaration order and holds each constant exactly
             // once. Its contents are copied into a managed array of the element type given here,
