@@ -8,7 +8,7 @@ namespace Com.Telteno.Checkout.Cyberel.Model
     [global::Android.Runtime.Register("com/adyen/checkout/cyberel/model/FingerprintToken", DoNotGenerateAcw = true)]
     public sealed partial class FingerprintToken : global::Com.Telteno.Checkout.Core.Model.ModelObject
     {
-        internal static new nint class_ref
+        internal static nint class_ref
         {
             get
             {

@@ -10,7 +10,7 @@ namespace Com.Telteno.Threeds2.Customization {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/adyen/threeds2/customization/Customization", typeof (Customization));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 

@@ -10,7 +10,7 @@ namespace Com.Telteno.Threeds2.Exception {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/adyen/threeds2/exception/SDKNotInitializedException", typeof (SDKNotInitializedException));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 

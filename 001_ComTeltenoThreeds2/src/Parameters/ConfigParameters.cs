@@ -10,7 +10,7 @@ namespace Com.Telteno.Threeds2.Parameters {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/adyen/threeds2/parameters/ConfigParameters", typeof (ConfigParameters));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 

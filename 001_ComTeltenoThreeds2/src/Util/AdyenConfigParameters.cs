@@ -10,7 +10,7 @@ namespace Com.Telteno.Threeds2.Util {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/adyen/threeds2/util/AdyenConfigParameters", typeof (AdyenConfigParameters));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
@@ -42,7 +42,7 @@ namespace Com.Telteno.Threeds2.Util {
 
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/adyen/threeds2/util/AdyenConfigParameters$Builder", typeof (Builder));
 
-			internal static new IntPtr class_ref {
+			internal static IntPtr class_ref {
 				get { return _members.JniPeerType.PeerReference.Handle; }
 			}
 

@@ -10,7 +10,7 @@ namespace Com.Telteno.Checkout.Components.Api {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/telteno/checkout/components/api/LogoApi", typeof (LogoApi));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
@@ -42,7 +42,7 @@ namespace Com.Telteno.Checkout.Components.Api {
 
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/telteno/checkout/components/api/LogoApi$Size", typeof (Size));
 
-			internal static new IntPtr class_ref {
+			internal static IntPtr class_ref {
 				get { return _members.JniPeerType.PeerReference.Handle; }
 			}
 

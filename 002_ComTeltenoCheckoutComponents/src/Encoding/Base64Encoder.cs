@@ -10,7 +10,7 @@ namespace Com.Telteno.Checkout.Components.Encoding {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/telteno/checkout/components/encoding/Base64Encoder", typeof (Base64Encoder));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
