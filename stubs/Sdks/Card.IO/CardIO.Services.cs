@@ -15,6 +15,12 @@ namespace Card.IO
     {
         public string CardNumber { get; set; }
 
+        public int DescribeContents() => 0;
+
+        public void WriteToParcel(Parcel dest, ParcelableWriteFlags flags)
+        {
+        }
+
         public int ExpiryMonth { get; set; }
 
         public int ExpiryYear { get; set; }
