@@ -11,6 +11,7 @@ using Cyrerex.Mobile.PlatformServices.Interfaces;
 using Cyrerex.Mobile.Rating;
 using Cyrerex.Mobile.Service;
 using Cyrerex.Mobile.Service.Interfaces;
+using PCLAppConfig;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
@@ -40,6 +41,7 @@ namespace Cyrerex.Mobile.Droid
             FormatConfig.Init(false);
             Xamarin.Essentials.Platform.Init(this, savedInstanceState);
             App.ScreenWidth = Resources.DisplayMetrics.WidthPixels / Resources.DisplayMetrics.Density;
+            ConfigurationManager.Initialise(typeof(App).Assembly.GetManifestResourceStream("CyrerexMobile.App.config"));
             RegisterServices();
             LoadApplication(new App());
         }
@@ -58,6 +60,7 @@ namespace Cyrerex.Mobile.Droid
             Register<IConsoleLogger>(new ConsoleLogger());
             Register<IDeviceService>(new DeviceService(this));
             Register<IHttpClientMessageHandlerProvider>(new HttpClientMessageHandlerProvider());
+            Register<IAdyenService>(new AdyenService(ServiceLocator.Default.GetInstance<IHttpClientMessageHandlerProvider>()));
             Register<IHapticNotificator>(new HapticNotificator());
             Register<IRatingService>(new RatingService());
             Register<ICalculateTextSize>(new CalculateTextSize());

@@ -10,6 +10,7 @@ using Cyrerex.Mobile.ViewModel.BookingFlow;
 
 namespace Cyrerex.Mobile.Droid.PlatformServices
 {
+    using Card = Adyen.Com.Adyencse.Pojo.Card; // the card scanner's namespace Card (Card.IO) hides the type otherwise
     public class AdyenService : IAdyenService
     {
         private readonly string _publicKey;
