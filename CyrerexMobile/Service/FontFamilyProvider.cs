@@ -25,14 +25,23 @@ namespace Cyrerex.Mobile.Service
             {
                 case FontType.Bold:
                 case FontType.StdBold:
+                // The Meta Pro fonts of the flight status screens do not ship: their weights take Trade Gothic.
+                case FontType.MetaProMedium:
+                case FontType.MetaProHeavy:
                     fontName = latin ? "TradeGothicLTStd-Bd2.otf" : "Roboto-Bold.ttf";
                     break;
                 case FontType.CondensedBold:
+                case FontType.Condensed_Bold:
                     fontName = latin ? "TradeGothicLTStd-BdCn20.otf" : "Roboto-Bold.ttf";
                     break;
                 case FontType.Figures:
                 case FontType.Icomoon:
+                case FontType.Graphics:
+                case FontType.Icons:
                     fontName = "icomoon.ttf";
+                    break;
+                case FontType.WeatherFont:
+                    fontName = "icoweather.ttf";
                     break;
                 default:
                     fontName = latin ? "TradeGothicLTStd.otf" : "Roboto-Regular.ttf";

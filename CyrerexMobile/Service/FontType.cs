@@ -13,5 +13,13 @@ namespace Cyrerex.Mobile.Service
         CondensedBold,
         Figures,
         Icomoon,
+        Standard,
+        Condensed_Bold,
+        Graphics,
+        Icons,
+        WeatherFont,
+        MetaProRegular,
+        MetaProMedium,
+        MetaProHeavy,
     }
 }

@@ -15,6 +15,7 @@ namespace Cyrerex.Mobile.Common.Enums
         Short,
         Basic,
         Error,
+        Warning,
     }
 
     public enum ImpactFeedbackType

@@ -1,0 +1,27 @@
+using System;
+using Cyrerex.Mobile.Common.Enums;
+using Cyrerex.Mobile.PlatformServices.Interfaces;
+
+namespace Cyrerex.Mobile.Service
+{
+    /// <summary>
+    /// The toast on screen: the last message notified, shown until its duration has passed.
+    /// </summary>
+    public class ToastNotificator : IToastNotificator
+    {
+        public string Message { get; private set; }
+
+        public NotificationType NotificationType { get; private set; }
+
+        public DateTime VisibleUntil { get; private set; }
+
+        public bool IsVisible => Message != null && DateTime.Now < VisibleUntil;
+
+        public void Notify(string message, TimeSpan duration, object context, bool isBoldText, NotificationType notificationType)
+        {
+            Message = message;
+            NotificationType = notificationType;
+            VisibleUntil = DateTime.Now + duration;
+        }
+    }
+}
