@@ -7,6 +7,8 @@ using Cyrerex.Mobile.Droid.Localization;
 using Cyrerex.Mobile.Droid.PlatformServices;
 using Cyrerex.Mobile.Droid.Rating;
 using Cyrerex.Mobile.Localization;
+using Cyrerex.Mobile.Managers;
+using Cyrerex.Mobile.Managers.Interfaces;
 using Cyrerex.Mobile.PlatformServices.Interfaces;
 using Cyrerex.Mobile.Rating;
 using Cyrerex.Mobile.Service;
@@ -66,6 +68,9 @@ namespace Cyrerex.Mobile.Droid
             Register<IOneSignalService>(new OneSignalService());
             Register<IAnalyticsService>(new AnalyticsService(ServiceLocator.Default.GetInstance<INavigationExtendService>()));
             Register<IAnalyticsManager>(new AnalyticsManager());
+            Register<IToastNotificator>(new ToastNotificator());
+            Register<IFlowService>(new FlowService());
+            Register<IChangeManager>(new ChangeManager());
         }
 
         static void Register<T>(T service) where T : class

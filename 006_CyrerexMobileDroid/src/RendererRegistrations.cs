@@ -2,6 +2,7 @@ using Cyrerex.Mobile.Controls;
 using Cyrerex.Mobile.Controls.Controls;
 using Cyrerex.Mobile.Controls.Renderers.CustomControls;
 using Cyrerex.Mobile.CustomControls;
+using Cyrerex.Mobile.Droid.Controls.Calendar;
 using Cyrerex.Mobile.Droid.Controls.FormattedText;
 using Cyrerex.Mobile.Droid.CustomRenderer;
 using Xamarin.Forms;
@@ -16,3 +17,8 @@ using Xamarin.Forms;
 [assembly: ExportRenderer(typeof(LineSpacingLabel), typeof(lineSpacingLabelRenderer))]
 [assembly: ExportRenderer(typeof(OblLabel), typeof(OblLabelRenderer))]
 [assembly: ExportRenderer(typeof(FormattedText), typeof(FormattedTextRenderer))]
+[assembly: ExportRenderer(typeof(Cyrerex.Mobile.Controls.Calendar.Calendar), typeof(CalendarRenderer))]
+[assembly: ExportRenderer(typeof(OriginListView), typeof(OriginListViewRenderer))]
+[assembly: ExportRenderer(typeof(DestinationStatusListView), typeof(DestinationStatusListViewRenderer))]
+[assembly: ExportRenderer(typeof(DestinationSearchBar), typeof(DestinationSearchBarRenderer))]
+[assembly: ExportRenderer(typeof(CustomMap), typeof(CustomMapRenderer))]

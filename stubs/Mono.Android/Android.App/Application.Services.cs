@@ -34,6 +34,7 @@ namespace Android.App
             services[VibratorService] = new Android.OS.Vibrator();
             services[ConnectivityService] = new ConnectivityManager();
             services[InputMethodService] = new InputMethodManager();
+            services[LayoutInflaterService] = new Android.Views.LayoutInflater(this);
             // Xamarin.Android maps the personal folder to the app's files folder.
             Directory.CreateDirectory(FilesDir);
             System.Environment.SetEnvironmentVariable("XDG_DOCUMENTS_DIR", FilesDir);

@@ -19,6 +19,14 @@ namespace Android.Content.Res
         /// </summary>
         public int GetIdentifier(string name, string defType, string defPackage)
         {
+            // A full name, "package:type/entry", names its type (and the platform's own resources, "android").
+            var fullName = global::System.Text.RegularExpressions.Regex.Match(name, @"^(?:(\w+):)?(\w+)/(\w+)$");
+            if (fullName.Success)
+            {
+                if (fullName.Groups[1].Value == "android")
+                    return FrameworkIdentifier(fullName.Groups[2].Value + "/" + fullName.Groups[3].Value);
+                (defType, name) = (fullName.Groups[2].Value, fullName.Groups[3].Value);
+            }
             var typeName = "Resource+" + char.ToUpperInvariant(defType[0]) + defType.Substring(1);
             foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic))
             {

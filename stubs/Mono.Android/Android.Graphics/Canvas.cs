@@ -5,7 +5,7 @@ namespace Android.Graphics
 {
     public partial class Canvas : Java.Lang.Object
     {
-        /// <summary>One drawing call: its name, its arguments and the paint it drew with.</summary>
+        /// <summary>One drawing call: its name, its arguments and the paint it drew with, as it was then.</summary>
         public class Drawing
         {
             public string Name { get; set; }
@@ -28,7 +28,7 @@ namespace Android.Graphics
         public List<Drawing> Drawings { get; } = new List<Drawing>();
 
         void Draw(string name, Paint paint, params object[] args) =>
-            Drawings.Add(new Drawing { Name = name, Args = args, Paint = paint });
+            Drawings.Add(new Drawing { Name = name, Args = args, Paint = paint?.Snapshot() });
 
         public void DrawRect(float left, float top, float right, float bottom, Paint paint) =>
             Draw(nameof(DrawRect), paint, new RectF(left, top, right, bottom));

@@ -5,7 +5,7 @@ namespace Android.Views
 {
     public partial class View
     {
-        public Drawable Background { get; private set; }
+        public Drawable Background { get; set; }
 
         public void SetBackground(Drawable background) => Background = background;
 

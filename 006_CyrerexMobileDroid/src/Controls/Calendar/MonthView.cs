@@ -17,6 +17,7 @@ using Cyrerex.Mobile.ViewModel.BookingFlow;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using AColor = Android.Graphics.Color;
+using Rect = Android.Graphics.Rect;
 
 namespace Cyrerex.Mobile.Droid.Controls.Calendar;
 

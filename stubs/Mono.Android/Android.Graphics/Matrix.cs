@@ -1,0 +1,24 @@
+// Stand-in for Android's Matrix: the rotation a bitmap is transformed by.
+namespace Android.Graphics
+{
+    public partial class Matrix : Java.Lang.Object
+    {
+        internal float Degrees { get; private set; }
+
+        public bool PostRotate(float degrees)
+        {
+            Degrees += degrees;
+            return true;
+        }
+    }
+
+    public sealed partial class PorterDuff : Java.Lang.Object
+    {
+        public enum Mode
+        {
+            Clear = 0,
+            SrcOver = 3,
+            Multiply = 13,
+        }
+    }
+}

@@ -1,0 +1,44 @@
+// Stand-in for Xamarin.Forms' Android ListViewRenderer and SearchBarRenderer: a list view shown in an
+// Android ListView, and a search bar in an Android SearchView, each made when the element is handed over.
+using Android.Content;
+using Android.Widget;
+using AListView = Android.Widget.ListView;
+
+namespace Xamarin.Forms.Platform.Android
+{
+    public partial class ListViewRenderer : ViewRenderer<ListView, AListView>
+    {
+        public ListViewRenderer(Context context) : base(context)
+        {
+        }
+
+        public ListViewRenderer() : base(Forms.Context)
+        {
+        }
+
+        protected override void OnElementChanged(ElementChangedEventArgs<ListView> e)
+        {
+            base.OnElementChanged(e);
+            if (e.NewElement != null && Control == null)
+                SetNativeControl(new AListView(Context));
+        }
+    }
+
+    public partial class SearchBarRenderer : ViewRenderer<SearchBar, SearchView>
+    {
+        public SearchBarRenderer(Context context) : base(context)
+        {
+        }
+
+        public SearchBarRenderer() : base(Forms.Context)
+        {
+        }
+
+        protected override void OnElementChanged(ElementChangedEventArgs<SearchBar> e)
+        {
+            base.OnElementChanged(e);
+            if (e.NewElement != null && Control == null)
+                SetNativeControl(new SearchView(Context));
+        }
+    }
+}
