@@ -59,6 +59,7 @@ namespace Cyrerex.Tests.Renderers
 
         static RecyclerView Show(Calendar calendar)
         {
+            Launch();
             CultureInfo.CurrentCulture = new CultureInfo("en-GB");
             calendar.StartDate = FirstMonth;
             calendar.Months = 12;

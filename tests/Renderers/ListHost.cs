@@ -4,7 +4,7 @@ using Xamarin.Forms.Platform.Android;
 namespace Cyrerex.Tests.Renderers
 {
     /// <summary>
-    /// Launches MainActivity and has the App it loads show a page holding the control; lays the renderer that the
+    /// Has the App that the launched MainActivity loads show a page holding the control; lays the renderer that the
     /// platform created for the control out on the display (1080 by 2340 pixels), as Android lays out the views,
     /// and hands back its native control.
     /// </summary>
@@ -12,8 +12,7 @@ namespace Cyrerex.Tests.Renderers
     {
         public static T Show<T>(Xamarin.Forms.View control) where T : View
         {
-            var activity = AppLauncher.Launch();
-            activity.Application.MainPage = new Xamarin.Forms.ContentPage { Content = new Xamarin.Forms.StackLayout { Children = { control } } };
+            Cyrerex.Mobile.Droid.MainActivity.Current.Application.MainPage = new Xamarin.Forms.ContentPage { Content = new Xamarin.Forms.StackLayout { Children = { control } } };
             var renderer = (ViewGroup)Platform.GetRenderer(control).View;
             renderer.Layout(0, 0, 1080, 2340);
             return (T)renderer.GetChildAt(0);
