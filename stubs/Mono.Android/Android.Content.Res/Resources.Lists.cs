@@ -28,16 +28,18 @@ namespace Android.Content.Res
 
         static int FrameworkIdentifier(string typeAndName) => FrameworkIds.TryGetValue(typeAndName, out var id) ? id : 0;
 
-        public string GetResourceEntryName(int resid) => FindResource(resid).Name;
+        public string GetResourceEntryName(int resid) =>
+            (FindResources(resid).FirstOrDefault() ?? throw new NotFoundException("Resource ID #0x" + resid.ToString("x"))).Name;
 
-        /// <summary>The type of the resource as its folder names it: "drawable", "layout", "raw" ...</summary>
-        public string GetResourceTypeName(int resid)
+        /// <summary>The type of a resource as its folder names it: "drawable", "layout", "raw" ...</summary>
+        static string TypeName(FieldInfo resource)
         {
-            var type = FindResource(resid).DeclaringType.Name;
+            var type = resource.DeclaringType.Name;
             return type == "Attribute" ? "attr" : type == "Dimension" ? "dimen" : char.ToLowerInvariant(type[0]) + type.Substring(1);
         }
 
-        static FieldInfo FindResource(int resid)
+        /// <summary>The fields of the Resource classes (Resource.Drawable.name ...) that hold the id.</summary>
+        static IEnumerable<FieldInfo> FindResources(int resid)
         {
             foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic))
             {
@@ -50,27 +52,24 @@ namespace Android.Content.Res
                 {
                     types = e.Types.Where(t => t != null).ToArray();
                 }
-                var field = types
+                var fields = types
                     .Where(t => t.DeclaringType != null && t.DeclaringType.Name == "Resource")
                     .SelectMany(t => t.GetFields(BindingFlags.Public | BindingFlags.Static))
-                    .FirstOrDefault(f => f.FieldType == typeof(int) && (int)f.GetValue(null) == resid);
-                if (field != null)
-                    return field;
+                    .Where(f => f.FieldType == typeof(int) && (int)f.GetValue(null) == resid);
+                foreach (var field in fields)
+                    yield return field;
             }
-            throw new NotFoundException("Resource ID #0x" + resid.ToString("x"));
         }
 
-        /// <summary>The file of the resource, in its type's folder (drawable, drawable-hdpi ...).</summary>
+        /// <summary>The file of the resource that the app ships, in its type's folder (drawable, drawable-hdpi ...).</summary>
         internal string GetResourceFile(int resid)
         {
-            var type = GetResourceTypeName(resid);
-            var name = GetResourceEntryName(resid);
             var file = Directory.Exists(ResourcesDir)
-                ? Directory.GetDirectories(ResourcesDir, type + "*")
-                    .SelectMany(dir => Directory.GetFiles(dir, name + ".*"))
+                ? FindResources(resid)
+                    .SelectMany(f => Directory.GetDirectories(ResourcesDir, TypeName(f) + "*").SelectMany(dir => Directory.GetFiles(dir, f.Name + ".*")))
                     .FirstOrDefault()
                 : null;
-            return file ?? throw new NotFoundException("File res/" + type + "/" + name + " from resource ID #0x" + resid.ToString("x"));
+            return file ?? throw new NotFoundException("File from resource ID #0x" + resid.ToString("x"));
         }
 
         public Stream OpenRawResource(int id) => File.OpenRead(GetResourceFile(id));
