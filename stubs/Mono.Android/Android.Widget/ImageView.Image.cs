@@ -13,12 +13,14 @@ namespace Android.Widget
         {
             ImageBitmap = bm;
             ImageResource = 0;
+            Drawable = bm == null ? null : new Android.Graphics.Drawables.BitmapDrawable(Context?.Resources, bm);
         }
 
         public virtual void SetImageResource(int resId)
         {
             ImageResource = resId;
             ImageBitmap = null;
+            Drawable = null;
         }
     }
 }
