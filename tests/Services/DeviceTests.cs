@@ -23,17 +23,6 @@ using static Cyrerex.Tests.AppLauncher;
 
 namespace Cyrerex.Tests.Services
 {
-    /// <summary>
-    /// A drawable of the app, as Xamarin.Android's resource designer declares it.
-    /// </summary>
-    static class Resource
-    {
-        public static class Drawable
-        {
-            public const int boarding_logo = 0x7f020001;
-        }
-    }
-
     public class DeviceTests
     {
         [Fact]
@@ -84,7 +73,7 @@ namespace Cyrerex.Tests.Services
             Assert.Equal(new Thickness(), device.GetSaveAreaInsets());
             Assert.Equal(TargetIdiom.Phone, device.Idiom);
             Assert.Equal(DeviceScaleEnum.High, device.CurrentImageScale);
-            Assert.True(device.ResourceExistsInBundle("boarding_logo.png"));
+            Assert.True(device.ResourceExistsInBundle("aeroplane.png"));
             Assert.False(device.ResourceExistsInBundle("missing.png"));
         }
 
