@@ -25,13 +25,16 @@ namespace Cyrerex.Mobile.Service
             {
                 case FontType.Bold:
                 case FontType.StdBold:
+                case FontType.Italic:
                     fontName = latin ? "TradeGothicLTStd-Bd2.otf" : "Roboto-Bold.ttf";
                     break;
                 case FontType.CondensedBold:
+                case FontType.CustomButton:
                     fontName = latin ? "TradeGothicLTStd-BdCn20.otf" : "Roboto-Bold.ttf";
                     break;
                 case FontType.Figures:
                 case FontType.Icomoon:
+                case FontType.Base:
                     fontName = "icomoon.ttf";
                     break;
                 default:

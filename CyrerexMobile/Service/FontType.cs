@@ -13,5 +13,8 @@ namespace Cyrerex.Mobile.Service
         CondensedBold,
         Figures,
         Icomoon,
+        Base,
+        Italic,
+        CustomButton,
     }
 }
