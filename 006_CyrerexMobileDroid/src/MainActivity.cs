@@ -3,6 +3,7 @@ using Android.Content;
 using Android.OS;
 using Card.IO;
 using Cyrerex.Mobile.Droid.Haptic;
+using Cyrerex.Mobile.Droid.Helpers;
 using Cyrerex.Mobile.Droid.Localization;
 using Cyrerex.Mobile.Droid.PlatformServices;
 using Cyrerex.Mobile.Droid.Rating;
@@ -34,6 +35,7 @@ namespace Cyrerex.Mobile.Droid
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
+            DisableLinkerOptimizationHelper.DeclareVariables();
             Current = this;
             AndroidClipboardManager = (ClipboardManager)GetSystemService(Context.ClipboardService);
             Forms.Init(this, savedInstanceState);

@@ -1,9 +1,12 @@
 using Cyrerex.Mobile.Controls;
+using Cyrerex.Mobile.Controls.Carousel;
 using Cyrerex.Mobile.Controls.Controls;
 using Cyrerex.Mobile.Controls.Renderers.CustomControls;
 using Cyrerex.Mobile.CustomControls;
 using Cyrerex.Mobile.Droid.Controls.FormattedText;
 using Cyrerex.Mobile.Droid.CustomRenderer;
+using Cyrerex.Mobile.Droid.CustomRenderer.Grids;
+using Cyrerex.Mobile.Droid.Renderers;
 using Xamarin.Forms;
 
 // Renderers that carry no ExportRenderer of their own, each for the control that it renders.
@@ -16,3 +19,16 @@ using Xamarin.Forms;
 [assembly: ExportRenderer(typeof(LineSpacingLabel), typeof(lineSpacingLabelRenderer))]
 [assembly: ExportRenderer(typeof(OblLabel), typeof(OblLabelRenderer))]
 [assembly: ExportRenderer(typeof(FormattedText), typeof(FormattedTextRenderer))]
+[assembly: ExportRenderer(typeof(StdLabel), typeof(StdLabelRenderer))]
+[assembly: ExportRenderer(typeof(BaseButton), typeof(BaseButtonRenderer))]
+[assembly: ExportRenderer(typeof(CalendarButton), typeof(CalendarButtonRender))]
+[assembly: ExportRenderer(typeof(BorderedGrid), typeof(BorderedGridRenderer))]
+[assembly: ExportRenderer(typeof(ShadowedGrid), typeof(ShadowedGridRenderer))]
+[assembly: ExportRenderer(typeof(RoundedFrame), typeof(RoundedFrameRenderer))]
+[assembly: ExportRenderer(typeof(GradientBoxView), typeof(GradientBoxViewRenderer))]
+[assembly: ExportRenderer(typeof(ExtendedPicker), typeof(ExtendedPickerRenderer))]
+[assembly: ExportRenderer(typeof(ExtendedScrollView), typeof(ExtendedScrollViewRenderer))]
+[assembly: ExportRenderer(typeof(GestureFrame), typeof(GestureScrollViewRenderer))]
+[assembly: ExportRenderer(typeof(ExtendedWebView), typeof(ExtendedWebViewRenderer))]
+[assembly: ExportRenderer(typeof(RoundedImage), typeof(RoundedImageRenderer))]
+[assembly: ExportRenderer(typeof(CircleView), typeof(DrawShape.Android.CircleRenderer))]

@@ -31,6 +31,7 @@ namespace Xamarin.Forms.Platform.Android
                 ?? new DefaultRenderer(context);
             renderer.SetElement(element);
             SetRenderer(element, renderer);
+            VisualElementTracker.Track(element, renderer.View);
             return renderer;
         }
 

@@ -8,6 +8,7 @@ using Cyrerex.Mobile.CustomControls;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xamarin.Forms.Platform.Android.FastRenderers;
+using Rect = Android.Graphics.Rect;
 
 namespace Cyrerex.Mobile.Droid.CustomRenderer
 {

@@ -16,8 +16,16 @@ namespace Android.Views
 
         public View GetChildAt(int index) => index >= 0 && index < children.Count ? children[index] : null;
 
-        public void AddView(View child) => children.Add(child);
+        public void AddView(View child)
+        {
+            children.Add(child);
+            child.Parent = this;
+        }
 
-        public void RemoveView(View view) => children.Remove(view);
+        public void RemoveView(View view)
+        {
+            if (children.Remove(view))
+                view.Parent = null;
+        }
     }
 }

@@ -41,7 +41,7 @@ namespace Android.Widget
 
         public void SetText(ICharSequence text, BufferType type)
         {
-            TextFormatted = text;
+            TextFormatted = type == BufferType.Spannable && SpannableFactory != null ? SpannableFactory.NewSpannable(text) : text;
             TextBufferType = type;
         }
 

@@ -20,6 +20,7 @@ namespace Java.Lang
         public void Dispose()
         {
             Dispose(true);
+            disposed = true;
         }
 
         protected virtual void Dispose(bool disposing)

@@ -1,0 +1,27 @@
+// Stand-in for Java's java.lang.Runnable and java.lang.Void, as Xamarin.Android binds them: a Runnable runs the
+// action it was made with.
+using System;
+
+namespace Java.Lang
+{
+    public partial interface IRunnable
+    {
+        void Run();
+    }
+
+    public partial class Runnable : Object, IRunnable
+    {
+        readonly Action handler;
+
+        public Runnable(Action handler)
+        {
+            this.handler = handler;
+        }
+
+        public void Run() => handler();
+    }
+
+    public sealed partial class Void : Object
+    {
+    }
+}

@@ -1,0 +1,28 @@
+// Stand-ins for the Forms types of the image libraries that the app's files import: FFImageLoading's cached
+// image (a Forms Image) and its Android renderer, and ImageCircle's circle image.
+using Android.Content;
+using Xamarin.Forms;
+
+namespace FFImageLoading.Forms
+{
+    public partial class CachedImage : Image
+    {
+    }
+}
+
+namespace FFImageLoading.Forms.Platform
+{
+    public partial class CachedImageRenderer : Xamarin.Forms.Platform.Android.ImageRenderer
+    {
+        public CachedImageRenderer(Context context) : base(context)
+        {
+        }
+    }
+}
+
+namespace ImageCircle.Forms.Plugin.Abstractions
+{
+    public partial class CircleImage : Image
+    {
+    }
+}

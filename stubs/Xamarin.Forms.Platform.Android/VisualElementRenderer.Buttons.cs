@@ -1,0 +1,33 @@
+// Stand-in for Xamarin.Forms' Android renderer bases: the renderer's view group, the obsolete constructors that
+// take Forms.Context, and a native control laid out over the whole renderer.
+using System;
+using Android.Views;
+
+namespace Xamarin.Forms.Platform.Android
+{
+    public abstract partial class VisualElementRenderer<TElement>
+    {
+        public ViewGroup ViewGroup => this;
+    }
+
+    public abstract partial class ViewRenderer<TView, TNativeView>
+    {
+        [Obsolete("This constructor is obsolete as of version 2.5. Please use ViewRenderer(Context) instead.")]
+        protected ViewRenderer() : this(Forms.Context)
+        {
+        }
+
+        protected override void OnLayout(bool changed, int l, int t, int r, int b) => Control?.Layout(0, 0, r - l, b - t);
+    }
+}
+
+namespace Xamarin.Forms.Platform.Android.AppCompat
+{
+    public abstract partial class ViewRenderer<TView, TNativeView>
+    {
+        [Obsolete("This constructor is obsolete as of version 2.5. Please use ViewRenderer(Context) instead.")]
+        protected ViewRenderer() : base(Forms.Context)
+        {
+        }
+    }
+}
