@@ -1,4 +1,4 @@
-// Stand-in for Android's Canvas: keeps each drawing call, in order, with its arguments and paint.
+// Stand-in for Android's Canvas: keeps each drawing call, in order, with its arguments and the paint as it was then.
 using System.Collections.Generic;
 
 namespace Android.Graphics
@@ -28,7 +28,7 @@ namespace Android.Graphics
         public List<Drawing> Drawings { get; } = new List<Drawing>();
 
         void Draw(string name, Paint paint, params object[] args) =>
-            Drawings.Add(new Drawing { Name = name, Args = args, Paint = paint });
+            Drawings.Add(new Drawing { Name = name, Args = args, Paint = paint?.Snapshot() });
 
         public void DrawRect(float left, float top, float right, float bottom, Paint paint) =>
             Draw(nameof(DrawRect), paint, new RectF(left, top, right, bottom));

@@ -14,6 +14,9 @@ namespace Android.Graphics
 
         public PaintFlags Flags { get; set; }
 
+        /// <summary>A copy of the paint as it is now, which is what a canvas draws with.</summary>
+        internal Paint Snapshot() => (Paint)MemberwiseClone();
+
         public bool AntiAlias
         {
             get => Flags.HasFlag(PaintFlags.AntiAlias);
