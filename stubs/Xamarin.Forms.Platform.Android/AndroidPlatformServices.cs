@@ -52,7 +52,7 @@ namespace Xamarin.Forms.Platform.Android
             }
         }
 
-        public IIsolatedStorageFile GetUserStoreForApplication() => null;
+        public IIsolatedStorageFile GetUserStoreForApplication() => new IsolatedStorageFile();
 
         public void OpenUriAction(Uri uri)
         {
