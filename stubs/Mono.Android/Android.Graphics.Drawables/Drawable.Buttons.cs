@@ -26,8 +26,6 @@ namespace Android.Graphics.Drawables
 
         public void AddState(int[] stateSet, Drawable drawable) => entries.Add((stateSet, drawable));
 
-        public int StateCount => entries.Count;
-
         /// <summary>The index of the first entry whose states match the set; -1 when none does.</summary>
         public int GetStateDrawableIndex(int[] stateSet) => entries.FindIndex(e => ColorStateList.StateSetMatches(e.states, stateSet));
 
@@ -46,8 +44,6 @@ namespace Android.Graphics.Drawables
             for (var i = 0; i < layers.Length; i++)
                 insets[i] = new Rect();
         }
-
-        public int NumberOfLayers => layers.Length;
 
         public Drawable GetDrawable(int index) => layers[index];
 

@@ -95,8 +95,6 @@ namespace Android.Graphics
 
             public string Name { get; }
 
-            public static readonly TileMode Clamp = new TileMode("CLAMP");
-
             public static readonly TileMode Repeat = new TileMode("REPEAT");
         }
     }

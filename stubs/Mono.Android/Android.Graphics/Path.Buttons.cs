@@ -28,8 +28,6 @@ namespace Android.Graphics
             public string Name { get; }
 
             public static readonly Direction Cw = new Direction("CW");
-
-            public static readonly Direction Ccw = new Direction("CCW");
         }
     }
 }
