@@ -25,6 +25,7 @@ namespace Cyrerex.Mobile.Service
             {
                 case FontType.Bold:
                 case FontType.StdBold:
+                case FontType.Italic:
                 // The Meta Pro fonts of the flight status screens do not ship: their weights take Trade Gothic.
                 case FontType.MetaProMedium:
                 case FontType.MetaProHeavy:
@@ -32,12 +33,14 @@ namespace Cyrerex.Mobile.Service
                     break;
                 case FontType.CondensedBold:
                 case FontType.Condensed_Bold:
+                case FontType.CustomButton:
                     fontName = latin ? "TradeGothicLTStd-BdCn20.otf" : "Roboto-Bold.ttf";
                     break;
                 case FontType.Figures:
                 case FontType.Icomoon:
                 case FontType.Graphics:
                 case FontType.Icons:
+                case FontType.Base:
                     fontName = "icomoon.ttf";
                     break;
                 case FontType.WeatherFont:

@@ -21,5 +21,8 @@ namespace Cyrerex.Mobile.Service
         MetaProRegular,
         MetaProMedium,
         MetaProHeavy,
+        Base,
+        Italic,
+        CustomButton,
     }
 }

@@ -19,6 +19,7 @@ namespace Xamarin.Forms
             Context = activity;
             Device.PlatformServices = new AndroidPlatformServices();
             Device.SetIdiom(TargetIdiom.Phone);
+            Device.Info = new AndroidDeviceInfo(activity);
             Device.SetFlowDirection(FlowDirection.LeftToRight);
             DependencyService.Register<ResourcesProvider>();
             Registrar.RegisterAll(new[] { typeof(ExportRendererAttribute) });

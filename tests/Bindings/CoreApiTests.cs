@@ -80,7 +80,7 @@ namespace Cyrerex.Tests.Bindings
         [Fact]
         public void ImageLoader_LoadsTheLogo_OrTheErrorFallback()
         {
-            var png = new byte[] { 0x89, 0x50, 0x4E, 0x47, 0x0D, 0x0A, 0x1A, 0x0A, 0, 0, 0, 13, 0x49, 0x48, 0x44, 0x52, 0, 0, 0, 3, 0, 0, 0, 2, 8, 6, 0, 0, 0 };
+            var png = System.Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAMAAAACCAYAAACddGYaAAAAEUlEQVR4nGP4z8DwH4YZkDkAm34L9XKwuTwAAAAASUVORK5CYII=");
             using (var server = new LocalServer(request => request.Url.AbsolutePath == "/images/logos/small/ideal.png" ? (200, png) : (404, new byte[0]))) {
                 var loader = new ImageLoader(LogoApi.GetInstance(new Environment(new URL(server.BaseUrl))));
                 var logo = new ImageView(null);

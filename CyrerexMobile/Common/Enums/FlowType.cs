@@ -21,14 +21,4 @@ namespace Cyrerex.Mobile.Common.Enums
         ToVoucher,
         AddReturnDate,
     }
-
-    /// <summary>
-    /// The kind of message a toast shows.
-    /// </summary>
-    public enum NotificationType
-    {
-        Info,
-        Success,
-        Error,
-    }
 }

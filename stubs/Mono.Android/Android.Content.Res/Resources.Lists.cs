@@ -1,5 +1,5 @@
 // Stand-in for Android's Resources: the app's resources by id, read from the files of its Resources folder
-// (shipped beside the app): drawables (decoded once and kept, as Android caches them), colours of
+// (shipped beside the app): colours of
 // values/*.xml, raw files and layouts; and the ids of the platform's own views.
 using System;
 using System.Collections.Generic;
@@ -22,14 +22,9 @@ namespace Android.Content.Res
             ["id/search_src_text"] = 0x0102040b,
         };
 
-        static readonly Dictionary<int, Bitmap> DrawableCache = new Dictionary<int, Bitmap>();
-
         static string ResourcesDir => global::System.IO.Path.Combine(AppContext.BaseDirectory, "Resources");
 
         static int FrameworkIdentifier(string typeAndName) => FrameworkIds.TryGetValue(typeAndName, out var id) ? id : 0;
-
-        public string GetResourceEntryName(int resid) =>
-            (FindResources(resid).FirstOrDefault() ?? throw new NotFoundException("Resource ID #0x" + resid.ToString("x"))).Name;
 
         /// <summary>The type of a resource as its folder names it: "drawable", "layout", "raw" ...</summary>
         static string TypeName(FieldInfo resource)
@@ -74,17 +69,6 @@ namespace Android.Content.Res
 
         public Stream OpenRawResource(int id) => File.OpenRead(GetResourceFile(id));
 
-        public Drawable GetDrawable(int id)
-        {
-            Bitmap bitmap;
-            lock (DrawableCache)
-            {
-                if (!DrawableCache.TryGetValue(id, out bitmap))
-                    DrawableCache[id] = bitmap = BitmapFactory.DecodeResource(this, id);
-            }
-            return new BitmapDrawable(this, bitmap);
-        }
-
         /// <summary>The colour of the name in the app's values, written #RRGGBB or #AARRGGBB.</summary>
         public Color GetColor(int id)
         {
@@ -97,13 +81,6 @@ namespace Android.Content.Res
             if (value.Length == 7)
                 argb |= 0xFF000000;
             return new Color((byte)(argb >> 16), (byte)(argb >> 8), (byte)argb, (byte)(argb >> 24));
-        }
-
-        public partial class NotFoundException : Java.Lang.RuntimeException
-        {
-            public NotFoundException(string message) : base(message)
-            {
-            }
         }
     }
 }

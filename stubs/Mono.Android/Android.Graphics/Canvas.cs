@@ -1,4 +1,4 @@
-// Stand-in for Android's Canvas: keeps each drawing call, in order, with its arguments and paint.
+// Stand-in for Android's Canvas: keeps each drawing call, in order, with its arguments and the paint as it was then.
 using System.Collections.Generic;
 
 namespace Android.Graphics

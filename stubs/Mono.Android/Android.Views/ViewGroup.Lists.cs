@@ -56,14 +56,5 @@ namespace Android.Views
             }
             return null;
         }
-
-        protected override void DispatchDraw(Canvas canvas)
-        {
-            for (var i = 0; i < ChildCount; i++)
-            {
-                if (GetChildAt(i).Visibility == ViewStates.Visible)
-                    GetChildAt(i).Draw(canvas);
-            }
-        }
     }
 }

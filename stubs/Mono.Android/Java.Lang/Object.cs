@@ -21,6 +21,7 @@ namespace Java.Lang
         public void Dispose()
         {
             Dispose(true);
+            disposed = true;
         }
 
         protected virtual void Dispose(bool disposing)

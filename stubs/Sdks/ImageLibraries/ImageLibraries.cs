@@ -1,17 +1,20 @@
-// Stand-ins for the image libraries whose namespaces the app's files name (FFImageLoading's cached image and
-// its Android renderer, ImageCircle's circle image); the files that name them call nothing of theirs.
+// Stand-ins for the Forms types of the image libraries that the app's files import: FFImageLoading's cached
+// image (a Forms Image) and its Android renderer, and ImageCircle's circle image.
+using Android.Content;
+using Xamarin.Forms;
+
 namespace FFImageLoading.Forms
 {
-    public partial class CachedImage : Xamarin.Forms.View
+    public partial class CachedImage : Image
     {
     }
 }
 
 namespace FFImageLoading.Forms.Platform
 {
-    public partial class CachedImageRenderer : Xamarin.Forms.Platform.Android.ViewRenderer<FFImageLoading.Forms.CachedImage, Android.Widget.ImageView>
+    public partial class CachedImageRenderer : Xamarin.Forms.Platform.Android.ImageRenderer
     {
-        public CachedImageRenderer(Android.Content.Context context) : base(context)
+        public CachedImageRenderer(Context context) : base(context)
         {
         }
     }
@@ -19,7 +22,7 @@ namespace FFImageLoading.Forms.Platform
 
 namespace ImageCircle.Forms.Plugin.Abstractions
 {
-    public partial class CircleImage : Xamarin.Forms.Image
+    public partial class CircleImage : Image
     {
     }
 }
