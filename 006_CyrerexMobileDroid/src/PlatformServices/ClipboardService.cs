@@ -1,6 +1,7 @@
 using System;
 using Android.App;
 using Android.Content;
+using Android.Text;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Cyrerex.Mobile.PlatformServices.Interfaces;
