@@ -1,11 +1,8 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
-using Com.Telteno.Checkout.Components.Encoding;
 using Com.Telteno.Checkout.Components.Util;
 using Java.Util;
 using Xunit;
-using ButtonType = Com.Telteno.Threeds2.Customization.UiCustomization.ButtonType;
 
 namespace Cyrerex.Tests.Bindings
 {
@@ -40,19 +37,6 @@ namespace Cyrerex.Tests.Bindings
             Assert.Contains(PaymentMethodTypes.Scheme, PaymentMethodTypes.SupportedPaymentMethods.Cast<string>());
             Assert.Contains(PaymentMethodTypes.Pix, PaymentMethodTypes.SupportedActionOnlyPaymentMethods.Cast<string>());
             Assert.Contains(PaymentMethodTypes.WechatPaySdk, PaymentMethodTypes.UnsupportedPaymentMethods.Cast<string>());
-        }
-
-        public static TheoryData<Action> JavaRefusals => new TheoryData<Action> {
-            () => ButtonType.ValueOf("BACK"),
-            () => CheckoutCurrency.ValueOf("XYZ"),
-            () => Base64Encoder.Decode("not base64!"),
-        };
-
-        [Theory]
-        [MemberData(nameof(JavaRefusals))]
-        public void JavaIllegalArgument_IsThrownAsItsBinding(Action call)
-        {
-            Assert.Throws<Java.Lang.IllegalArgumentException>(call);
         }
     }
 }

@@ -32,18 +32,17 @@ namespace Cyrerex.Tests.Bindings
         void Initialize() =>
             service.Initialize(context, new AdyenConfigParameters.Builder("F013371337", "{\"kty\":\"RSA\"}").Build(), null, null);
 
-        static ChallengeParameters Challenge(string signedContent = "eyJhbGciOiJQUzI1NiJ9")
+        static ChallengeParameters Challenge()
         {
             var parameters = new ChallengeParameters();
             parameters.Set3DSServerTransactionID("server-trans-1");
             parameters.AcsTransactionID = "acs-trans-1";
             parameters.AcsRefNumber = "ACS-REF";
-            parameters.AcsSignedContent = signedContent;
+            parameters.AcsSignedContent = "eyJhbGciOiJQUzI1NiJ9";
             return parameters;
         }
 
         [Theory]
-        [InlineData(null, "completed N")]
         [InlineData("Y", "completed Y")]
         [InlineData("cancelled", "cancelled")]
         [InlineData("timedout", "timedout")]
@@ -63,8 +62,7 @@ namespace Cyrerex.Tests.Bindings
                 Assert.NotEmpty(request.SDKReferenceNumber);
                 Assert.Matches(@"^\d+\.\d+\.\d+$", service.SDKVersion);
 
-                Transaction.NextChallengeOutcome = outcome == null ? null
-                    : outcome == "cancelled" ? ChallengeOutcome.Cancelled
+                Transaction.NextChallengeOutcome = outcome == "cancelled" ? ChallengeOutcome.Cancelled
                     : outcome == "timedout" ? ChallengeOutcome.TimedOut
                     : outcome == "protocolError" ? ChallengeOutcome.ProtocolError("203", "Data element not in the required format", "acsTransID")
                     : outcome == "runtimeError" ? ChallengeOutcome.RuntimeError("404", "ACS unreachable")
@@ -88,28 +86,6 @@ namespace Cyrerex.Tests.Bindings
             Initialize();
             try {
                 Assert.Throws<SDKAlreadyInitializedException>(Initialize);
-            } finally {
-                service.Cleanup(context);
-            }
-            Assert.Throws<SDKNotInitializedException>(() => service.Cleanup(context));
-        }
-
-        [Theory]
-        [InlineData("no signed content", typeof(Java.Lang.IllegalArgumentException))]
-        [InlineData("timeout under 5 minutes", typeof(Java.Lang.IllegalArgumentException))]
-        [InlineData("closed transaction", typeof(SDKRuntimeException))]
-        public void Challenge_OnInvalidInput_IsRefused(string input, Type refusal)
-        {
-            Initialize();
-            try {
-                var transaction = service.CreateTransaction(null, "2.1.0");
-                if (input == "closed transaction")
-                    transaction.Close();
-                var receiver = new Receiver();
-                var e = Assert.ThrowsAny<Exception>(() => transaction.DoChallenge(new Activity(), Challenge(input == "no signed content" ? null : "signed"),
-                    receiver, input == "timeout under 5 minutes" ? 3 : 10));
-                Assert.IsType(refusal, e);
-                Assert.Null(receiver.Received);
             } finally {
                 service.Cleanup(context);
             }

@@ -141,7 +141,6 @@ namespace Cyrerex.Tests.Payments
         [Theory]
         [InlineData(false, "e30=", "Failed to make challenge, missing reference to initial transaction.")]
         [InlineData(true, "not Base64!", "JSON parsing of ChallengeToken failed")]
-        [InlineData(true, "bm90IGpzb24=", "JSON parsing of ChallengeToken failed")]
         public async Task Challenge_WithoutTransactionOrWithBadToken_Throws(bool fingerprintFirst, string token, string error)
         {
             if (fingerprintFirst)

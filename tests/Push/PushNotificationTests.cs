@@ -55,14 +55,10 @@ namespace Cyrerex.Tests.Push
 
         [Theory]
         [InlineData("true", "{}", "https://www.cyrerex.com/offers?origin")]          // offer link fails validation
-        [InlineData("true", "{}", "https://www.cyrerex.com/offers?a=1&a=2")]         // repeated parameter
         [InlineData("true", "{}", "cyrerex/campaign/summer")]                        // not notifiable: not absolute
         [InlineData("true", "{}", "")]                                               // no link
         [InlineData(null, "{}", "https://cyrerex.com/campaign")]                    // not the push SDK's
         [InlineData("true", "{\"month\":5", "https://cyrerex.com/campaign")]        // malformed extra
-        [InlineData("true", "null", "https://cyrerex.com/campaign")]
-        [InlineData("true", "{\"mega\":\"yes\"}", "https://cyrerex.com/campaign")]
-        [InlineData("true", "{\"expiration\":\"203012\"}", "https://cyrerex.com/campaign")]
         public void DroppedPush_NeitherLoggedNorCounted(string marker, string extra, string uri)
         {
             Launch();

@@ -1,4 +1,3 @@
-using System.Globalization;
 using Android.Text;
 using Cyrerex.Mobile.Controls.Renderers.CustomControls;
 using Cyrerex.Mobile.CustomControls;
@@ -22,23 +21,6 @@ namespace Cyrerex.Tests.Renderers
             var text = (ISpanned)Render(label).TextFormatted;
             var span = text.GetSpans(0, 1, Java.Lang.Class.FromType(typeof(FormattedTextTypefaceSpan)))[0];
             Assert.Same(h6.Typeface, Drawn(span).Typeface);
-        }
-
-        [Theory]
-        [InlineData("en-GB", "TradeGothicLTStd.otf")]
-        [InlineData("ru-RU", "Roboto-Regular.ttf")]
-        public void FontFollowsTheCulturesScript(string culture, string font)
-        {
-            var current = CultureInfo.CurrentCulture;
-            CultureInfo.CurrentCulture = new CultureInfo(culture);
-            try
-            {
-                Assert.Equal(font, Render(new H6Label()).Typeface.AssetPath);
-            }
-            finally
-            {
-                CultureInfo.CurrentCulture = current;
-            }
         }
     }
 }

@@ -1,7 +1,5 @@
 using System;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using Path = Android.Graphics.Path;
@@ -41,24 +39,11 @@ namespace Cyrerex.Tests.Renderers
         public void DownloadImageTask_ShowsTheDownloadedPicture_OrTheGenericOneOnError(string file, int width)
         {
             var activity = Launch();
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            using var server = new HttpListener { Prefixes = { $"http://127.0.0.1:{port}/" } };
-            server.Start();
-            server.BeginGetContext(result =>
-            {
-                var context = server.EndGetContext(result);
-                var path = System.IO.Path.Combine(AppContext.BaseDirectory, "Resources", "drawable", file);
-                context.Response.StatusCode = File.Exists(path) ? 200 : 404;
-                if (File.Exists(path))
-                    context.Response.OutputStream.Write(File.ReadAllBytes(path));
-                context.Response.Close();
-            }, null);
+            var path = System.IO.Path.Combine(AppContext.BaseDirectory, "Resources", "drawable", file);
+            using var server = new Bindings.LocalServer(request => File.Exists(path) ? (200, File.ReadAllBytes(path)) : (404, new byte[0]));
             var image = new ImageView(activity);
 
-            new DownloadImageTask(image).Execute($"http://127.0.0.1:{port}/{file}");
+            new DownloadImageTask(image).Execute(server.BaseUrl + file);
 
             Assert.True(SpinWait.SpinUntil(() => image.Drawable != null, 5000));
             Assert.Equal(width, ((BitmapDrawable)image.Drawable).Bitmap.Width);

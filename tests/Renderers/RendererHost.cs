@@ -1,9 +1,4 @@
-using System.Globalization;
-using System.IO;
 using Android.Widget;
-using Cyrerex.Mobile.Droid;
-using Cyrerex.Mobile.Localization;
-using Cyrerex.Mobile.Service;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
@@ -21,6 +16,5 @@ namespace Cyrerex.Tests.Renderers
             activity.Application.MainPage = new ContentPage { Content = new StackLayout { Children = { control } } };
             return (TextView)Platform.GetRenderer(control).View;
         }
-
     }
 }

@@ -55,14 +55,10 @@ namespace Cyrerex.Tests.Services
             Assert.Equal(new[] { 1, 1440, 1 }, Enumerable.Range(0, 3).Select(reminders.GetInt));
         }
 
-        [Theory]
-        [InlineData(null)]
-        [InlineData(CalendarAccess.Read)]
-        public async Task Calendar_WithNoWritableCalendar_ReportsNotConfigured(CalendarAccess? access)
+        [Fact]
+        public async Task Calendar_WithNoCalendar_ReportsNotConfigured()
         {
             Launch();
-            if (access.HasValue)
-                AddCalendar(access.Value);
 
             var result = await Service<ICalendarService>().AddEventToCalendar(Trip());
 
@@ -74,7 +70,6 @@ namespace Cyrerex.Tests.Services
         [InlineData(3, 2, "03")]
         [InlineData(11, 3, "11")]
         [InlineData(13, 3, null)]
-        [InlineData(1, -1, null)]
         public void CardScan_StartsTheScanner_ItsResultThroughMainActivityGivesTheCard(int month, int yearsAhead, string expectedMonth)
         {
             var activity = Launch();

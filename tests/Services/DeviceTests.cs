@@ -34,7 +34,7 @@ namespace Cyrerex.Tests.Services
         }
 
         [Fact]
-        public void Localize_SetsTheCultureForThisAndNewThreads()
+        public async Task Localize_SetsTheCultureForThisAndNewThreads()
         {
             Launch();
             var localize = Service<ILocalize>();
@@ -43,7 +43,7 @@ namespace Cyrerex.Tests.Services
             {
                 localize.SetCurrentCulureInfo(new CultureInfo("es-ES"));
                 Assert.Equal("es-ES", localize.GetCurrentCultureInfo().Name);
-                Assert.Equal("es-ES", Task.Run(() => CultureInfo.CurrentUICulture.Name).Result);
+                Assert.Equal("es-ES", await Task.Run(() => CultureInfo.CurrentUICulture.Name));
             }
             finally
             {
