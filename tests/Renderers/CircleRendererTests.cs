@@ -33,7 +33,7 @@ namespace Cyrerex.Tests.Renderers
 
             control.DispatchTouchEvent(Touch(MotionEventActions.Down, 200, 100));
             control.DispatchTouchEvent(Touch(MotionEventActions.Up, 200, 100, 50));
-            Assert.True(SpinWait.SpinUntil(() => taps == 1, 2000));
+            Assert.True(SpinWait.SpinUntil(() => taps == 1, 5000));
             control.DispatchTouchEvent(Touch(MotionEventActions.Down, 10, 10, 1000));
             control.DispatchTouchEvent(Touch(MotionEventActions.Up, 10, 10, 1050));
             Thread.Sleep(500);

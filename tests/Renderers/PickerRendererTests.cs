@@ -6,6 +6,7 @@ using Android.Views;
 using Android.Widget;
 using Cyrerex.Mobile.CustomControls;
 using Cyrerex.Mobile.Statics;
+using Microsoft.AppCenter.Analytics;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xunit;
@@ -65,11 +66,13 @@ namespace Cyrerex.Tests.Renderers
             Assert.Equal(3, carousel.SelectedIndex);
             Assert.Equal((Palette.Primary100, new Thickness(15, 0, 15, 0), Palette.Primary20), (((StdLabel)items[3]).TextColor, items[3].Margin, ((StdLabel)items[4]).TextColor));
 
-            Thread.Sleep(200);
+            Thread.Sleep(500); // the finger stops: 100 ms on, the renderer clears the movement
+            var logged = Analytics.TrackedEvents.Count;
             scroll.DispatchTouchEvent(Touch(MotionEventActions.Up, 400, 60));
             var row = (ViewGroup)((ViewGroup)scroll.GetChildAt(0)).GetChildAt(0);
             Assert.Equal(row.GetChildAt(3).Left - row.GetChildAt(1).Left - 18 + row.GetChildAt(3).Width / 2, scroll.ScrollX);
-            Thread.Sleep(600);
+            // 400 ms after the release the stop timer scrolls once more: wait for it, so that it logs nothing into a later test.
+            Assert.True(SpinWait.SpinUntil(() => { lock (Analytics.TrackedEvents) return Analytics.TrackedEvents.Skip(logged).Count(e => e.Name.StartsWith("Mobile:ScrollToIndex(")) == 2; }, 5000));
         }
     }
 }
