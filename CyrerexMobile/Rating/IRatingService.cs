@@ -3,7 +3,5 @@ namespace Cyrerex.Mobile.Rating
     public interface IRatingService
     {
         void RequestReview();
-
-        bool CanShowPopup();
     }
 }

@@ -1,12 +1,10 @@
-using System;
 using System.Linq;
 using Cyrerex.Mobile.Common.Enums;
 
 namespace Cyrerex.Mobile.Service
 {
     /// <summary>
-    /// Names the font of each FontType: a file name on Android (which loads it from the assets), the
-    /// font's name on iOS.
+    /// Names the font file of each FontType, which Android loads from the app's assets.
     /// </summary>
     public static class FontFamilyProvider
     {
@@ -51,8 +49,7 @@ namespace Cyrerex.Mobile.Service
                     break;
             }
 
-            // iOS finds a font by its name, without the file's extension.
-            return osType == OsType.Android ? fontName : fontName.Substring(0, fontName.LastIndexOf(".", StringComparison.Ordinal));
+            return fontName;
         }
     }
 }

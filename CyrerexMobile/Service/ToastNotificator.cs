@@ -5,7 +5,7 @@ using Cyrerex.Mobile.PlatformServices.Interfaces;
 namespace Cyrerex.Mobile.Service
 {
     /// <summary>
-    /// The toast on screen: the last message notified, shown until its duration has passed.
+    /// The toast on screen: the last message notified and its kind.
     /// </summary>
     public class ToastNotificator : IToastNotificator
     {
@@ -13,15 +13,10 @@ namespace Cyrerex.Mobile.Service
 
         public NotificationType NotificationType { get; private set; }
 
-        public DateTime VisibleUntil { get; private set; }
-
-        public bool IsVisible => Message != null && DateTime.Now < VisibleUntil;
-
         public void Notify(string message, TimeSpan duration, object context, bool isBoldText, NotificationType notificationType)
         {
             Message = message;
             NotificationType = notificationType;
-            VisibleUntil = DateTime.Now + duration;
         }
     }
 }

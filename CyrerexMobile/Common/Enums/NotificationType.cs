@@ -5,7 +5,6 @@ namespace Cyrerex.Mobile.Common.Enums
     /// </summary>
     public enum NotificationType
     {
-        Success,
         Error,
     }
 }

@@ -6,6 +6,5 @@ namespace Cyrerex.Mobile.Common.Enums
     public enum OsType
     {
         Android,
-        iOS,
     }
 }

@@ -2,6 +2,5 @@ namespace Cyrerex.Mobile.PlatformServices.Interfaces
 {
     public interface IOneSignalService
     {
-        void SetEmail(string email);
     }
 }

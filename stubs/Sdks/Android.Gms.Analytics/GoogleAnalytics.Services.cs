@@ -1,5 +1,6 @@
-// Stand-in for Google Analytics (Google Play services): a tracker builds hits as Measurement Protocol parameters
-// (&t, &cd, &pa, &ti, &pr1nm ...), keeps them as local hits, and DispatchLocalHits sends them, in order.
+// Stand-in for Google Analytics (Google Play services): HitBuilders build hits, with their product action and
+// products, as Measurement Protocol parameters (&t, &pa, &ti, &pr1nm ...); a tracker sends them with its own fields
+// (&tid, &cd) as local hits, and DispatchLocalHits dispatches those, in order.
 using System.Collections.Generic;
 using System.Globalization;
 using Android.Content;

@@ -1,5 +1,6 @@
-// Stand-ins for the Forms types of the image libraries that the app's files import: FFImageLoading's cached
-// image (a Forms Image) and its Android renderer, and ImageCircle's circle image.
+// Stand-ins for the Forms types of the image libraries whose namespaces the app's files import (nothing uses the
+// types themselves): FFImageLoading's cached image (a Forms Image) and its Android renderer, and ImageCircle's
+// circle image.
 using Android.Content;
 using Xamarin.Forms;
 
