@@ -2,6 +2,9 @@ using System;
 
 namespace Cyrerex.Mobile.Extensions
 {
+    /// <summary>
+    /// Compares dates by their day, whatever their time.
+    /// </summary>
     public static class DateTimeExtensions
     {
         public static bool IsToday(this DateTime date) => date.Date == DateTime.Today;

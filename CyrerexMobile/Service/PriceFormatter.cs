@@ -16,6 +16,9 @@ namespace Cyrerex.Mobile.Service
         public string Suffix { get; set; }
     }
 
+    /// <summary>
+    /// Formats prices as a culture writes its currency.
+    /// </summary>
     public static class PriceFormatter
     {
         /// <summary>

@@ -10,7 +10,7 @@ namespace Cyrerex.Mobile.Service
     {
         public static ServiceLocator Default { get; } = new ServiceLocator();
 
-        readonly ConcurrentDictionary<Type, object> instances = new ConcurrentDictionary<Type, object>();
+        private readonly ConcurrentDictionary<Type, object> instances = new ConcurrentDictionary<Type, object>();
 
         public void Register<T>(T instance) where T : class => instances[typeof(T)] = instance;
 

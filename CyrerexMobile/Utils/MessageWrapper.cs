@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Cyrerex.Mobile.Common.Enums;
 using Xamarin.Forms;
 
@@ -28,12 +29,11 @@ namespace Cyrerex.Mobile.Utils
     /// </summary>
     public static class MessageWrapper
     {
-        class Subscriber
+        private class Subscriber
         {
         }
 
-        static readonly System.Collections.Generic.Dictionary<string, Subscriber> subscribers =
-            new System.Collections.Generic.Dictionary<string, Subscriber>();
+        private static readonly Dictionary<string, Subscriber> subscribers = new Dictionary<string, Subscriber>();
 
         public static void Send(MessageType type, MessageValue value) =>
             MessagingCenter.Send(typeof(MessageWrapper).FullName, type.ToString(), value);
