@@ -3,5 +3,7 @@ namespace Cyrerex.Mobile.Rating
     public interface IRatingService
     {
         void RequestReview();
+
+        bool CanShowPopup();
     }
 }

@@ -48,6 +48,10 @@ namespace Cyrerex.Tests.Renderers
                 Feedback.Add(type);
                 return true;
             }
+
+            public bool ImpactFeedback(ImpactFeedbackType type = ImpactFeedbackType.Short) => true;
+
+            public bool SelectionFeedback() => true;
         }
 
         static Dictionary<string, SimpleCalendarItem> Fares(params (DateTime Date, double Price)[] fares) =>

@@ -23,6 +23,8 @@ namespace Cyrerex.Mobile.PlatformServices.Interfaces
 
         OsType OsType { get; }
 
+        void UserIdleDetectionModeEnabled(bool enabled);
+
         bool ResourceExistsInBundle(string fileName);
 
         DeviceScaleEnum CurrentImageScale { get; }

@@ -12,5 +12,9 @@ namespace Cyrerex.Mobile.PlatformServices.Interfaces
         void CancelAll();
 
         bool NotificationFeedback(NotificationFeedbackType notificationFeedbackType = NotificationFeedbackType.Short);
+
+        bool ImpactFeedback(ImpactFeedbackType impactFeedbackType = ImpactFeedbackType.Short);
+
+        bool SelectionFeedback();
     }
 }

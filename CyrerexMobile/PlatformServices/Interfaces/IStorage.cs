@@ -13,6 +13,8 @@ namespace Cyrerex.Mobile.PlatformServices.Interfaces
 
         bool DeleteSetting(string key);
 
+        object LoadImage(string name);
+
         void ClearFile(string name);
 
         void AppendFile(string name, string[] lines);
@@ -22,6 +24,8 @@ namespace Cyrerex.Mobile.PlatformServices.Interfaces
         Task SaveFile(byte[] bytes, string name, bool isinternal = false);
 
         Task<bool> OpenFile(string name);
+
+        Task<bool> OpenBoardingPasses(params string[] fileNames);
 
         string ReadFile(string filename, bool isinternal = false);
 
