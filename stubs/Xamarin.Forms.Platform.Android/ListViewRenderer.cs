@@ -26,14 +26,6 @@ namespace Xamarin.Forms.Platform.Android
 
     public partial class SearchBarRenderer : ViewRenderer<SearchBar, SearchView>
     {
-        public SearchBarRenderer(Context context) : base(context)
-        {
-        }
-
-        public SearchBarRenderer() : base(Forms.Context)
-        {
-        }
-
         protected override void OnElementChanged(ElementChangedEventArgs<SearchBar> e)
         {
             base.OnElementChanged(e);

@@ -1,23 +1,11 @@
 // Stand-in for Xamarin.Forms' Android picker renderers: a Forms Picker (AppCompat) or DatePicker shown in an
 // EditText holding the selected item or date.
-using System;
-using System.ComponentModel;
-using Android.Content;
 using Android.Widget;
 
 namespace Xamarin.Forms.Platform.Android.AppCompat
 {
     public partial class PickerRenderer : ViewRenderer<Picker, EditText>
     {
-        public PickerRenderer(Context context) : base(context)
-        {
-        }
-
-        [Obsolete("This constructor is obsolete as of version 2.5. Please use PickerRenderer(Context) instead.")]
-        public PickerRenderer() : base(Forms.Context)
-        {
-        }
-
         protected override void OnElementChanged(ElementChangedEventArgs<Picker> e)
         {
             base.OnElementChanged(e);
@@ -34,15 +22,6 @@ namespace Xamarin.Forms.Platform.Android
 {
     public partial class DatePickerRenderer : ViewRenderer<DatePicker, EditText>
     {
-        public DatePickerRenderer(Context context) : base(context)
-        {
-        }
-
-        [Obsolete("This constructor is obsolete as of version 2.5. Please use DatePickerRenderer(Context) instead.")]
-        public DatePickerRenderer() : base(Forms.Context)
-        {
-        }
-
         protected override void OnElementChanged(ElementChangedEventArgs<DatePicker> e)
         {
             base.OnElementChanged(e);

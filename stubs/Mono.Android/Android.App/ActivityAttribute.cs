@@ -8,8 +8,6 @@ namespace Android.App
     {
         public string Label { get; set; }
 
-        public string Theme { get; set; }
-
         public bool MainLauncher { get; set; }
     }
 }

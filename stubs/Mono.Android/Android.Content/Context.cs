@@ -21,9 +21,7 @@ namespace Android.Content
             BaseContext = baseContext;
         }
 
-        public Context BaseContext { get; private set; }
-
-        protected void AttachBaseContext(Context baseContext) => BaseContext = baseContext;
+        public Context BaseContext { get; }
 
         public override Context ApplicationContext => BaseContext?.ApplicationContext;
 

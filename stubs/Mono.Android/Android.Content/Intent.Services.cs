@@ -113,8 +113,5 @@ namespace Android.Content
     /// </summary>
     public partial class ActivityNotFoundException : System.Exception
     {
-        public ActivityNotFoundException()
-        {
-        }
     }
 }

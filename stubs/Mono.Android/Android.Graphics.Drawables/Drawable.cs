@@ -5,9 +5,6 @@ namespace Android.Graphics.Drawables
     public enum ShapeType
     {
         Rectangle = 0,
-        Oval = 1,
-        Line = 2,
-        Ring = 3,
     }
 
     public abstract partial class Drawable : Java.Lang.Object

@@ -16,8 +16,6 @@ namespace Android.Graphics
     {
         public enum Mode
         {
-            Clear = 0,
-            SrcOver = 3,
             Multiply = 13,
         }
     }

@@ -9,7 +9,6 @@ namespace Android.Graphics
         {
             Left = 0,
             Center = 1,
-            Right = 2,
         }
 
         public Align TextAlign { get; set; }

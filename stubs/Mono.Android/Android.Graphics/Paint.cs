@@ -7,7 +7,6 @@ namespace Android.Graphics
         AntiAlias = 1,
         UnderlineText = 8,
         StrikeThruText = 16,
-        FakeBoldText = 32,
     }
 
     public partial class Paint : Java.Lang.Object

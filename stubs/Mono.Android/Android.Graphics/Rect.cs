@@ -28,10 +28,6 @@ namespace Android.Graphics
         public int Width() => Right - Left;
 
         public int Height() => Bottom - Top;
-
-        public int CenterX() => (Left + Right) / 2;
-
-        public int CenterY() => (Top + Bottom) / 2;
     }
 
     public partial class RectF : Java.Lang.Object
@@ -55,10 +51,6 @@ namespace Android.Graphics
         public float Right { get; set; }
 
         public float Bottom { get; set; }
-
-        public float Width() => Right - Left;
-
-        public float Height() => Bottom - Top;
 
         public float CenterX() => (Left + Right) / 2;
 

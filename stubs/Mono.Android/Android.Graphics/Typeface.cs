@@ -7,7 +7,6 @@ namespace Android.Graphics
         Normal = 0,
         Bold = 1,
         Italic = 2,
-        BoldItalic = 3,
     }
 
     public partial class Typeface : Java.Lang.Object
@@ -26,10 +25,6 @@ namespace Android.Graphics
         public string AssetPath { get; }
 
         public TypefaceStyle Style { get; }
-
-        public bool IsBold => (Style & TypefaceStyle.Bold) != 0;
-
-        public bool IsItalic => (Style & TypefaceStyle.Italic) != 0;
 
         /// <summary>Loads the font file from the assets; as Android does, a missing file is an error.</summary>
         public static Typeface CreateFromAsset(Content.Res.AssetManager mgr, string path)

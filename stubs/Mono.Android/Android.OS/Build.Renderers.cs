@@ -5,7 +5,6 @@ namespace Android.OS
     {
         Kitkat = 19,
         Lollipop = 21,
-        M = 23,
         O = 26,
         Q = 29,
         Tiramisu = 33,

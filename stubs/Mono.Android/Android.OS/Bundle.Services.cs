@@ -25,12 +25,6 @@ namespace Android.OS
 
         public double GetDouble(string key) => values.TryGetValue(key, out var value) && value is double d ? d : 0;
 
-        public int DescribeContents() => 0;
-
-        public void WriteToParcel(Parcel dest, ParcelableWriteFlags flags)
-        {
-        }
-
         public IList<IParcelable> GetParcelableArrayList(string key) => values.TryGetValue(key, out var value) ? value as IList<IParcelable> : null;
     }
 }

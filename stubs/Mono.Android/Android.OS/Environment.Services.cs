@@ -1,5 +1,5 @@
-// Stand-in for Android's Environment and Process: the device's shared storage (a folder in the Application's DataDir) and
-// the app's process, whose killing is recorded.
+// Stand-in for Android's Environment, Process and Binder: the device's shared storage (a folder in the Application's
+// DataDir), the app's process, whose killing is recorded, and the binder that serves as a window's token.
 using System.Collections.Generic;
 using System.IO;
 
@@ -42,10 +42,6 @@ namespace Android.OS
                 Killed.Add(pid);
             }
         }
-    }
-
-    public partial interface IParcelable : Android.Runtime.IJavaObject
-    {
     }
 
     public partial interface IBinder : Android.Runtime.IJavaObject

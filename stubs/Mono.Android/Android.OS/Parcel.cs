@@ -11,15 +11,10 @@ namespace Android.OS
     [Flags]
     public enum ParcelableWriteFlags
     {
-        None = 0,
-        ReturnValue = 1,
     }
 
     public partial interface IParcelable : IJavaObject
     {
-        int DescribeContents();
-
-        void WriteToParcel(Parcel dest, [GeneratedEnum] ParcelableWriteFlags flags);
     }
 
     public partial interface IParcelableCreator : IJavaObject

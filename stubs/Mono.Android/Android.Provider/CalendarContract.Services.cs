@@ -46,11 +46,7 @@ namespace Android.Provider
 
     public enum CalendarAccess
     {
-        None = 0,
-        Freebusy = 100,
         Read = 200,
-        Respond = 300,
-        Override = 400,
         Contributor = 500,
         Editor = 600,
         Owner = 700,

@@ -1,6 +1,6 @@
 // Stand-in for Android's character spans: CharacterStyle, MetricAffectingSpan, TypefaceSpan,
-// TextAppearanceSpan and UnderlineSpan, keeping what they were made with. The text layout calls
-// UpdateDrawState and UpdateMeasureState with the paint of the text that a span covers.
+// TextAppearanceSpan and UnderlineSpan, keeping what they were made with. UpdateDrawState and UpdateMeasureState
+// are what a span does to the paint of the text it covers (the app's spans override them).
 using Android.Content.Res;
 using Android.Graphics;
 

@@ -26,8 +26,6 @@ namespace Android.Text.Style
         public float SizeChange { get; }
 
         public override void UpdateDrawState(TextPaint ds) => ds.TextSize *= SizeChange;
-
-        public override void UpdateMeasureState(TextPaint ds) => ds.TextSize *= SizeChange;
     }
 }
 

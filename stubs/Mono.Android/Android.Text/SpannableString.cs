@@ -11,7 +11,6 @@ namespace Android.Text
     {
         InclusiveExclusive = 17,
         InclusiveInclusive = 18,
-        ExclusiveExclusive = 33,
         ExclusiveInclusive = 34,
     }
 
@@ -50,8 +49,6 @@ namespace Android.Text
                 spans.AddRange(spanned.spans);
             }
         }
-
-        public int Length() => text.Length;
 
         public override string ToString() => text;
 

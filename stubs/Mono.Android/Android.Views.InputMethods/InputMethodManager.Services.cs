@@ -33,12 +33,10 @@ namespace Android.Views.InputMethods
     public enum ShowFlags
     {
         Implicit = 1,
-        Forced = 2,
     }
 
     public enum HideSoftInputFlags
     {
         None = 0,
-        ImplicitOnly = 1,
     }
 }

@@ -14,9 +14,7 @@ namespace Android.Views
 {
     public enum LayerType
     {
-        None = 0,
         Software = 1,
-        Hardware = 2,
     }
 
     public enum GravityFlags
@@ -195,12 +193,6 @@ namespace Android.Views
 
         public partial class GenericMotionEventArgs : EventArgs
         {
-            public GenericMotionEventArgs(bool handled, MotionEvent e)
-            {
-                Handled = handled;
-                Event = e;
-            }
-
             public bool Handled { get; set; }
 
             public MotionEvent Event { get; }

@@ -10,7 +10,6 @@ namespace Android.Views
         {
             public const int FillParent = -1;
             public const int MatchParent = -1;
-            public const int WrapContent = -2;
 
             public LayoutParams(int width, int height)
             {
@@ -30,12 +29,6 @@ namespace Android.Views
             }
 
             public int LeftMargin { get; set; }
-
-            public int TopMargin { get; set; }
-
-            public int RightMargin { get; set; }
-
-            public int BottomMargin { get; set; }
         }
 
         public void RemoveAllViews()

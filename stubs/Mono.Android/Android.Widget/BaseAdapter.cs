@@ -1,7 +1,5 @@
 // Stand-in for Android's list adapters (IListAdapter, BaseAdapter and Xamarin's BaseAdapter<T>): the rows of a
-// list, their views and types, and the notice that their data changed. BaseAdapter<T> hands out an item as
-// the Java object that wraps it (its Instance).
-using System;
+// list, their views and types. BaseAdapter<T> hands out an item as the Java object that wraps it (its Instance).
 using Android.Views;
 
 namespace Android.Widget
@@ -9,8 +7,6 @@ namespace Android.Widget
     public partial interface IListAdapter
     {
         int Count { get; }
-
-        event EventHandler DataSetChanged;
 
         Java.Lang.Object GetItem(int position);
 
@@ -21,8 +17,6 @@ namespace Android.Widget
 
     public abstract partial class BaseAdapter : Java.Lang.Object, IListAdapter
     {
-        public event EventHandler DataSetChanged;
-
         public abstract int Count { get; }
 
         public virtual int ViewTypeCount => 1;
@@ -34,8 +28,6 @@ namespace Android.Widget
         public virtual int GetItemViewType(int position) => 0;
 
         public abstract View GetView(int position, View convertView, ViewGroup parent);
-
-        public void NotifyDataSetChanged() => DataSetChanged?.Invoke(this, EventArgs.Empty);
     }
 
     public abstract partial class BaseAdapter<T> : BaseAdapter

@@ -20,8 +20,6 @@ namespace Android.Widget
 
         public PorterDuff.Mode ColorFilterMode { get; private set; }
 
-        public void SetImageDrawable(Drawable drawable) => Drawable = drawable;
-
         public void SetColorFilter(Color color, PorterDuff.Mode mode)
         {
             ColorFilter = color;

@@ -1,6 +1,6 @@
 // Stand-in for Android's AdapterView, AbsListView and ListView: a list that shows the rows its adapter makes,
 // from its first visible position down as far as its height reaches, handing the adapter a row of the same
-// type to reuse; it shows them again when the adapter is set or its data changes.
+// type to reuse; it shows them again when the adapter is set or the list is laid out.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -16,14 +16,6 @@ namespace Android.Widget
 
         public partial class ItemClickEventArgs : EventArgs
         {
-            public ItemClickEventArgs(AdapterView parent, View view, int position, long id)
-            {
-                Parent = parent;
-                View = view;
-                Position = position;
-                Id = id;
-            }
-
             public AdapterView Parent { get; }
 
             public View View { get; }
@@ -62,11 +54,7 @@ namespace Android.Widget
             get => adapter;
             set
             {
-                if (adapter != null)
-                    adapter.DataSetChanged -= OnDataSetChanged;
                 adapter = value;
-                if (adapter != null)
-                    adapter.DataSetChanged += OnDataSetChanged;
                 rows.Clear();
                 RemoveAllViews();
                 FirstVisiblePosition = 0;
@@ -79,8 +67,6 @@ namespace Android.Widget
         public int LastVisiblePosition => FirstVisiblePosition + ChildCount - 1;
 
         public Java.Lang.Object GetItemAtPosition(int position) => adapter?.GetItem(position);
-
-        void OnDataSetChanged(object sender, EventArgs e) => FillRows();
 
         protected override void OnLayout(bool changed, int l, int t, int r, int b) => FillRows();
 

@@ -38,8 +38,6 @@ namespace Android.Views.InputMethods
 {
     public enum ImeAction
     {
-        ImeNull = 0,
-        Search = 3,
     }
 
     [System.Flags]

@@ -16,7 +16,6 @@ namespace Android.Widget
         {
             Normal = 0,
             Spannable = 1,
-            Editable = 2,
         }
 
         float textSizePx = 14;

@@ -142,7 +142,6 @@ namespace AndroidX.RecyclerView.Widget
 
     public partial class LinearLayoutManager : RecyclerView.LayoutManager
     {
-        public const int Horizontal = 0;
         public const int Vertical = 1;
 
         public LinearLayoutManager(Context context, int orientation, bool reverseLayout)

@@ -7,8 +7,6 @@ namespace Java.Interop
 {
     public partial interface IJavaPeerable
     {
-        JniPeerMembers JniPeerMembers { get; }
-
         JniObjectReference PeerReference { get; }
     }
 

@@ -3,8 +3,6 @@ namespace Java.Lang
 {
     public partial interface ICharSequence
     {
-        int Length();
-
         string ToString();
     }
 }

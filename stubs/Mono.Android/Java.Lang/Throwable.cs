@@ -38,14 +38,6 @@ namespace Java.Lang
     [Register("java/lang/Exception", DoNotGenerateAcw = true)]
     public partial class Exception : Throwable
     {
-        static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/Exception", typeof(Exception));
-
-        public override JniPeerMembers JniPeerMembers => _members;
-
-        protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-
-        protected override Type ThresholdType => _members.ManagedPeerType;
-
         protected Exception(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
@@ -54,14 +46,6 @@ namespace Java.Lang
     [Register("java/lang/RuntimeException", DoNotGenerateAcw = true)]
     public partial class RuntimeException : Exception
     {
-        static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/RuntimeException", typeof(RuntimeException));
-
-        public override JniPeerMembers JniPeerMembers => _members;
-
-        protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-
-        protected override Type ThresholdType => _members.ManagedPeerType;
-
         protected RuntimeException(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
@@ -70,14 +54,6 @@ namespace Java.Lang
     [Register("java/lang/IllegalArgumentException", DoNotGenerateAcw = true)]
     public partial class IllegalArgumentException : RuntimeException
     {
-        static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/IllegalArgumentException", typeof(IllegalArgumentException));
-
-        public override JniPeerMembers JniPeerMembers => _members;
-
-        protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-
-        protected override Type ThresholdType => _members.ManagedPeerType;
-
         protected IllegalArgumentException(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }

@@ -16,12 +16,6 @@ namespace Java.Util.Concurrent
     {
         static readonly JniPeerMembers _members = new XAPeerMembers("java/util/concurrent/FutureTask", typeof(FutureTask));
 
-        public override JniPeerMembers JniPeerMembers => _members;
-
-        protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-
-        protected override Type ThresholdType => _members.ManagedPeerType;
-
         protected FutureTask(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
