@@ -1,4 +1,5 @@
-// Stand-in for the platform services of Xamarin.Forms on Android: one UI thread, the loaded assemblies, timers.
+// Stand-in for the platform services of Xamarin.Forms on Android: one UI thread, the loaded assemblies, timers,
+// and the system resources (none).
 using System;
 using System.IO;
 using System.Linq;

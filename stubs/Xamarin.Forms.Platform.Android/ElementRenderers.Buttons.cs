@@ -1,5 +1,5 @@
 // Stand-in for Xamarin.Forms' Android renderers of a Frame, a BoxView (drawn by the renderer itself), an Image
-// (in an ImageView) and a WebView (in Android's WebView).
+// (in an ImageView) and a WebView (in Android's WebView), and its image source handlers.
 using System;
 using Android.Content;
 using Android.Widget;

@@ -9,7 +9,7 @@ namespace Xamarin.Forms.Platform.Android
 {
     class IsolatedStorageFile : IIsolatedStorageFile
     {
-        readonly string root = System.IO.Path.Combine(((global::Android.App.Application)global::Android.App.Application.Context).DataDir, "files");
+        readonly string root = ((global::Android.App.Application)global::Android.App.Application.Context).FilesDir;
 
         string Full(string path) => System.IO.Path.Combine(root, path);
 

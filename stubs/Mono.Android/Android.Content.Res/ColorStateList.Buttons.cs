@@ -5,7 +5,7 @@ using Android.Graphics;
 
 namespace Android.Content.Res
 {
-    public partial class ColorStateList
+    public partial class ColorStateList : Java.Lang.Object
     {
         readonly int[][] states;
         readonly int[] colors;

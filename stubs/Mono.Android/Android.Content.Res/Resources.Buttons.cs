@@ -1,9 +1,5 @@
-// Stand-in for Android's Resources: the app's drawables by id, read from the Resources folder shipped beside the
-// app (Resources/<type>/<name>.<ext>), the names of resource ids, and Context.ObtainStyledAttributes.
-using System;
-using System.IO;
-using System.Linq;
-using System.Reflection;
+// Stand-in for Android's Resources: the app's drawables by id, decoded from their files in the Resources folder
+// shipped beside the app, the names of resource ids, and Context.ObtainStyledAttributes.
 using Android.Graphics;
 using Android.Graphics.Drawables;
 
@@ -12,29 +8,6 @@ namespace Android.Content.Res
     public partial class Resources
     {
         public string GetResourceEntryName(int resid) => FindId(resid).Name;
-
-        public string GetResourceTypeName(int resid)
-        {
-            var type = FindId(resid).DeclaringType.Name;
-            return char.ToLowerInvariant(type[0]) + type.Substring(1);
-        }
-
-        static FieldInfo FindId(int resid) =>
-            AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic)
-                .SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); } })
-                .Where(t => t.DeclaringType?.Name == "Resource")
-                .SelectMany(t => t.GetFields(BindingFlags.Public | BindingFlags.Static))
-                .FirstOrDefault(f => f.IsLiteral && f.FieldType == typeof(int) && (int)f.GetValue(null) == resid)
-            ?? throw new NotFoundException("Resource ID #0x" + resid.ToString("x"));
-
-        /// <summary>The file of the resource, whatever its extension.</summary>
-        internal string GetResourcePath(int id)
-        {
-            var folder = global::System.IO.Path.Combine(AppContext.BaseDirectory, "Resources", GetResourceTypeName(id));
-            var name = GetResourceEntryName(id);
-            return (Directory.Exists(folder) ? Directory.GetFiles(folder, name + ".*").FirstOrDefault() : null)
-                ?? throw new NotFoundException("Resource file of " + name);
-        }
 
         static readonly System.Collections.Generic.Dictionary<int, Bitmap> DrawableCache = new System.Collections.Generic.Dictionary<int, Bitmap>();
 

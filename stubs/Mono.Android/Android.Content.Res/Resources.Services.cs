@@ -1,6 +1,7 @@
 // Stand-in for Android's Resources: the display's metrics, and the ids of the app's resources, which Xamarin.Android
 // generates as Resource.<Type>.<name> constants in the app's and its libraries' assemblies.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using Android.Util;
@@ -27,26 +28,28 @@ namespace Android.Content.Res
                     return FrameworkIdentifier(fullName.Groups[2].Value + "/" + fullName.Groups[3].Value);
                 (defType, name) = (fullName.Groups[2].Value, fullName.Groups[3].Value);
             }
-            var typeName = "Resource+" + char.ToUpperInvariant(defType[0]) + defType.Substring(1);
-            foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic))
-            {
-                Type[] types;
-                try
-                {
-                    types = assembly.GetTypes();
-                }
-                catch (ReflectionTypeLoadException e)
-                {
-                    types = e.Types.Where(t => t != null).ToArray();
-                }
-                var field = types
-                    .Where(t => t.FullName == typeName || t.FullName.EndsWith("." + typeName, StringComparison.Ordinal))
-                    .Select(t => t.GetField(name, BindingFlags.Public | BindingFlags.Static))
-                    .FirstOrDefault(f => f != null && f.FieldType == typeof(int));
-                if (field != null)
-                    return (int)field.GetValue(null);
-            }
-            return 0;
+            var field = ResourceIds().FirstOrDefault(f => f.Name == name && TypeName(f) == defType);
+            return field == null ? 0 : (int)field.GetValue(null);
+        }
+
+        /// <summary>The fields of the Resource classes (Resource.Drawable.name ...) that hold the ids, in the
+        /// loaded assemblies.</summary>
+        static IEnumerable<FieldInfo> ResourceIds() =>
+            AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic)
+                .SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); } })
+                .Where(t => t.DeclaringType?.Name == "Resource")
+                .SelectMany(t => t.GetFields(BindingFlags.Public | BindingFlags.Static))
+                .Where(f => f.FieldType == typeof(int));
+
+        static FieldInfo FindId(int resid) =>
+            ResourceIds().FirstOrDefault(f => (int)f.GetValue(null) == resid)
+            ?? throw new NotFoundException("Resource ID #0x" + resid.ToString("x"));
+
+        /// <summary>The type of a resource as its folder names it: "drawable", "layout", "raw" ...</summary>
+        static string TypeName(FieldInfo resource)
+        {
+            var type = resource.DeclaringType.Name;
+            return type == "Attribute" ? "attr" : type == "Dimension" ? "dimen" : char.ToLowerInvariant(type[0]) + type.Substring(1);
         }
     }
 }

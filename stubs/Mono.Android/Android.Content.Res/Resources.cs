@@ -1,4 +1,4 @@
-// Stand-in for Android's Resources, AssetManager and ColorStateList: the display's metrics, and the
+// Stand-in for Android's Resources and AssetManager: the assets and display metrics of the resources, and the
 // files that ship in the app's Assets folder (copied beside the app's assemblies).
 using System.IO;
 using Android.Util;
@@ -36,9 +36,5 @@ namespace Android.Content.Res
             }
             return File.OpenRead(path);
         }
-    }
-
-    public partial class ColorStateList : Java.Lang.Object
-    {
     }
 }

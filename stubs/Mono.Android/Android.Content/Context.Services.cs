@@ -6,12 +6,6 @@ namespace Android.Content
 {
     public abstract partial class Context
     {
-        public const string VibratorService = "vibrator";
-
-        public const string ConnectivityService = "connectivity";
-
-        public const string InputMethodService = "input_method";
-
         public abstract ISharedPreferences GetSharedPreferences(string name, FileCreationMode mode);
 
         public abstract void StartActivity(Intent intent);

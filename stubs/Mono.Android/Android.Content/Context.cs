@@ -7,6 +7,14 @@ namespace Android.Content
     {
         public const string ClipboardService = "clipboard";
 
+        public const string VibratorService = "vibrator";
+
+        public const string ConnectivityService = "connectivity";
+
+        public const string InputMethodService = "input_method";
+
+        public const string LayoutInflaterService = "layout_inflater";
+
         public abstract Context ApplicationContext { get; }
 
         public abstract string PackageName { get; }

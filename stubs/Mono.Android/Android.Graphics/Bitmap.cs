@@ -88,7 +88,7 @@ namespace Android.Graphics
         /// <summary>The drawable resource's image; a nine-patch comes with its chunk.</summary>
         public static Bitmap DecodeResource(Content.Res.Resources res, int id)
         {
-            var path = res.GetResourcePath(id);
+            var path = res.GetResourceFile(id);
             var bitmap = Decode(File.ReadAllBytes(path));
             return bitmap != null && path.EndsWith(".9.png", StringComparison.Ordinal) ? bitmap.ToNinePatch() : bitmap;
         }

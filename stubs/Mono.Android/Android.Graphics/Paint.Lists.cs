@@ -13,7 +13,9 @@ namespace Android.Graphics
 
         public Align TextAlign { get; set; }
 
-        public float MeasureText(string text) => text.Length * TextSize / 2;
+        public float MeasureText(string text) => TextWidth(text, TextSize);
+
+        internal static float TextWidth(string text, float textSize) => text.Length * textSize / 2;
 
         public void GetTextBounds(string text, int start, int end, Rect bounds) =>
             bounds.Set(0, -(int)Math.Ceiling(TextSize), (int)Math.Ceiling(MeasureText(text.Substring(start, end - start))), 0);

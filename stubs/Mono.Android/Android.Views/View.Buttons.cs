@@ -193,8 +193,6 @@ namespace Android.Views
 
         public partial class GenericMotionEventArgs : EventArgs
         {
-            public bool Handled { get; set; }
-
             public MotionEvent Event { get; }
         }
 

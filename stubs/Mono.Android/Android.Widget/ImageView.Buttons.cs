@@ -1,7 +1,5 @@
-// Stand-in for Android's ImageView: the drawable it shows, from a bitmap or a drawable resource.
+// Stand-in for Android's ImageView: the constructors that inflating from XML calls, with the view's attributes.
 using Android.Content;
-using Android.Graphics;
-using Android.Graphics.Drawables;
 using Android.Util;
 
 namespace Android.Widget
@@ -15,6 +13,5 @@ namespace Android.Widget
         public ImageView(Context context, IAttributeSet attrs, int defStyle) : this(context)
         {
         }
-
     }
 }

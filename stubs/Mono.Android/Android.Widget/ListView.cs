@@ -16,13 +16,7 @@ namespace Android.Widget
 
         public partial class ItemClickEventArgs : EventArgs
         {
-            public AdapterView Parent { get; }
-
-            public View View { get; }
-
             public int Position { get; }
-
-            public long Id { get; }
         }
     }
 

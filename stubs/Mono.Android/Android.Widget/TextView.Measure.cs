@@ -1,7 +1,8 @@
-// Stand-in for Android's text layout when a TextView is measured. The fonts here are blank placeholders, so
-// each character advances half the text size; lines wrap at the width the spec allows.
+// Stand-in for Android's text layout when a TextView is measured: its lines as wide as Paint measures them
+// (Paint.Lists.cs), wrapped at the width the spec allows.
 using System;
 using System.Linq;
+using Android.Graphics;
 
 namespace Android.Widget
 {
@@ -11,10 +12,9 @@ namespace Android.Widget
 
         protected override void OnMeasure(int widthMeasureSpec, int heightMeasureSpec)
         {
-            var advance = TextSize / 2;
-            var widest = Text.Split('\n').Select(line => (int)Math.Ceiling(line.Length * advance)).DefaultIfEmpty(0).Max();
+            var widest = Text.Split('\n').Select(line => (int)Math.Ceiling(Paint.TextWidth(line, TextSize))).DefaultIfEmpty(0).Max();
             var width = ResolveSize(widest, widthMeasureSpec);
-            var lines = Text.Split('\n').Sum(line => Math.Max(1, (int)Math.Ceiling(line.Length * advance / Math.Max(1, width))));
+            var lines = Text.Split('\n').Sum(line => Math.Max(1, (int)Math.Ceiling(Paint.TextWidth(line, TextSize) / Math.Max(1, width))));
             SetMeasuredDimension(width, ResolveSize((int)Math.Ceiling(lines * TextSize), heightMeasureSpec));
         }
     }

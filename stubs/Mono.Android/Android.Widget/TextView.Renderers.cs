@@ -60,9 +60,7 @@ namespace Android.Widget
         public void SetTextSize(ComplexUnitType unit, float size)
         {
             var metrics = Context?.Resources?.DisplayMetrics;
-            textSizePx = unit == ComplexUnitType.Sp ? size * (metrics?.ScaledDensity ?? 1)
-                : unit == ComplexUnitType.Dip ? size * (metrics?.Density ?? 1)
-                : size;
+            textSizePx = metrics == null ? size : TypedValue.ApplyDimension(unit, size, metrics);
         }
 
         public float LetterSpacing { get; set; }
