@@ -1,4 +1,5 @@
-// Stand-in for Android's Context: the device services, files and activities that the app's platform services use.
+// Stand-in for Android's Context: the shared preferences, activities, content resolver and package manager that the
+// app's platform services use.
 using Android.Content.PM;
 using Android.Content.Res;
 

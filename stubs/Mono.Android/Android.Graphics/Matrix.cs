@@ -1,4 +1,5 @@
-// Stand-in for Android's Matrix: the rotation a bitmap is transformed by.
+// Stand-in for Android's Matrix and PorterDuff: the rotation a bitmap is transformed by, and the blending mode of a
+// colour filter.
 namespace Android.Graphics
 {
     public partial class Matrix : Java.Lang.Object

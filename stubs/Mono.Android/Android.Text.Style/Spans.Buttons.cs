@@ -1,5 +1,5 @@
 // Stand-in for Android's ForegroundColorSpan and RelativeSizeSpan: the colour or the size factor that the text
-// they cover is drawn with.
+// they cover is drawn with; and TextPaint's baseline shift and ascent.
 using Android.Graphics;
 
 namespace Android.Text.Style

@@ -1,6 +1,5 @@
 // Stand-in for Android's ViewGroup: the layout parameters of its children, the search of its children by
-// id, their drawing, and their removal.
-using Android.Graphics;
+// id, and their removal.
 
 namespace Android.Views
 {

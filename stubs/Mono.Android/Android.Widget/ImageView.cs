@@ -1,4 +1,4 @@
-// Stand-in for Android's ImageView: keeps the image set on it.
+// Stand-in for Android's ImageView: a view that shows an image.
 using Android.Content;
 
 namespace Android.Widget

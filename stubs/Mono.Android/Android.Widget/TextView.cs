@@ -1,4 +1,4 @@
-// Stand-in for Android's TextView: keeps its text and style.
+// Stand-in for Android's TextView: a view that shows text.
 using Android.Content;
 
 namespace Android.Widget
