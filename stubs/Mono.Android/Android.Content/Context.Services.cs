@@ -1,4 +1,5 @@
-// Stand-in for Android's Context: the device services, files and activities that the app's platform services use.
+// Stand-in for Android's Context: the shared preferences, activities, content resolver and package manager that the
+// app's platform services use.
 using Android.Content.PM;
 using Android.Content.Res;
 
@@ -6,12 +7,6 @@ namespace Android.Content
 {
     public abstract partial class Context
     {
-        public const string VibratorService = "vibrator";
-
-        public const string ConnectivityService = "connectivity";
-
-        public const string InputMethodService = "input_method";
-
         public abstract ISharedPreferences GetSharedPreferences(string name, FileCreationMode mode);
 
         public abstract void StartActivity(Intent intent);

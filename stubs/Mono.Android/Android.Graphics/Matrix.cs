@@ -1,4 +1,5 @@
-// Stand-in for Android's Matrix: the rotation a bitmap is transformed by.
+// Stand-in for Android's Matrix and PorterDuff: the rotation a bitmap is transformed by, and the blending mode of a
+// colour filter.
 namespace Android.Graphics
 {
     public partial class Matrix : Java.Lang.Object
@@ -16,8 +17,6 @@ namespace Android.Graphics
     {
         public enum Mode
         {
-            Clear = 0,
-            SrcOver = 3,
             Multiply = 13,
         }
     }

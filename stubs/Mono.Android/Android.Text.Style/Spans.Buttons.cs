@@ -1,5 +1,5 @@
 // Stand-in for Android's ForegroundColorSpan and RelativeSizeSpan: the colour or the size factor that the text
-// they cover is drawn with.
+// they cover is drawn with; and TextPaint's baseline shift and ascent.
 using Android.Graphics;
 
 namespace Android.Text.Style
@@ -26,8 +26,6 @@ namespace Android.Text.Style
         public float SizeChange { get; }
 
         public override void UpdateDrawState(TextPaint ds) => ds.TextSize *= SizeChange;
-
-        public override void UpdateMeasureState(TextPaint ds) => ds.TextSize *= SizeChange;
     }
 }
 

@@ -1,6 +1,5 @@
 // Stand-in for Android's ViewGroup: the layout parameters of its children, the search of its children by
-// id, their drawing, and their removal.
-using Android.Graphics;
+// id, and their removal.
 
 namespace Android.Views
 {
@@ -10,7 +9,6 @@ namespace Android.Views
         {
             public const int FillParent = -1;
             public const int MatchParent = -1;
-            public const int WrapContent = -2;
 
             public LayoutParams(int width, int height)
             {
@@ -30,12 +28,6 @@ namespace Android.Views
             }
 
             public int LeftMargin { get; set; }
-
-            public int TopMargin { get; set; }
-
-            public int RightMargin { get; set; }
-
-            public int BottomMargin { get; set; }
         }
 
         public void RemoveAllViews()
