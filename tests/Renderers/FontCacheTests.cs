@@ -11,6 +11,9 @@ namespace Cyrerex.Tests.Renderers
 {
     public class FontCacheTests
     {
+        // Forms runs from the app's start: controls are made after it.
+        public FontCacheTests() => AppLauncher.Launch();
+
         [Fact]
         public void OneTypefacePerFont_FoundByFamilyName()
         {

@@ -16,6 +16,9 @@ namespace Cyrerex.Tests.Renderers
     /// </summary>
     public class FormattedLabelTests
     {
+        // Forms runs from the app's start: controls are made after it.
+        public FormattedLabelTests() => AppLauncher.Launch();
+
         [Fact]
         public void TaggedText_ShowsAsSpansWithTheTagsStyles()
         {

@@ -21,6 +21,9 @@ namespace Cyrerex.Tests.Renderers
     /// </summary>
     public class LabelRendererTests
     {
+        // Forms runs from the app's start: controls are made after it.
+        public LabelRendererTests() => AppLauncher.Launch();
+
         internal static TextPaint Drawn(Java.Lang.Object span)
         {
             var paint = new TextPaint();
