@@ -83,8 +83,9 @@ namespace Cyrerex.Tests.Payments
             Assert.Equal("4111111111111111", (string)card["number"]);
             Assert.Equal(holder ?? "Test Test", (string)card["holderName"]);
             Assert.Equal(cvc ?? "", (string)card["cvc"]);
-            Assert.Equal(month ?? DateTime.Now.AddMonths(1).Month.ToString("00"), (string)card["expiryMonth"]);
-            Assert.Equal(year ?? DateTime.Now.Year.ToString(), (string)card["expiryYear"]);
+            // A card without an expiry expires next month, of next year in December.
+            var nextMonth = DateTime.Now.AddMonths(1);
+            Assert.Equal((month ?? nextMonth.Month.ToString("00"), year ?? nextMonth.Year.ToString()), ((string)card["expiryMonth"], (string)card["expiryYear"]));
         }
 
         [Fact]

@@ -39,17 +39,16 @@ namespace Cyrerex.Mobile.Droid.PlatformServices
 
         /// <summary>
         /// Serializes the card with the Adyen client-side key. Missing fields get defaults: empty
-        /// CVC, a fixed holder name, next month's number and the current year. Run in March 2025
-        /// with both expiry fields empty, this gives "04" and "2025".
+        /// CVC, a fixed holder name, and next month as the expiry. Run in March 2025 with both
+        /// expiry fields empty, this gives "04" and "2025".
         /// </summary>
         public string Encrypt(PaymentInfo cc)
         {
             var cvc = cc.VerificationCode ?? string.Empty;
             var cardHolderName = cc.AccountName ?? "Test Test";
-            // The month default wraps around, so in December it gives "01" while the year default
-            // stays the current year.
+            // The defaults are next month's month and year, so in December they give "01" of next year.
             var expirationMonth = !string.IsNullOrEmpty(cc.ExpirationMonth) ? cc.ExpirationMonth : DateTime.Now.AddMonths(1).Month.ToString("00");
-            var expirationYear = !string.IsNullOrEmpty(cc.ExpirationYear) ? cc.ExpirationYear : DateTime.Now.Year.ToString();
+            var expirationYear = !string.IsNullOrEmpty(cc.ExpirationYear) ? cc.ExpirationYear : DateTime.Now.AddMonths(1).Year.ToString();
             Card card = new Card()
             {
                 Number = cc.AccountNumber,
