@@ -109,6 +109,21 @@ namespace Cyrerex.Tests.Renderers
             Assert.Equal(Color.White, DayLabel(Draw(month), month, day).Paint.Color);
         }
 
+        [Fact]
+        public void Calendar_TapOnTheMonthsHeader_PicksNoDay()
+        {
+            var first = FirstMonth.AddMonths(1);
+            var calendar = new Calendar { OutboundItemsSource = Fares((first, 20)) };
+            var month = Month(Show(calendar), first);
+            Draw(month);
+            var picked = 0;
+            calendar.DateSelected += (sender, e) => picked++;
+            month.OnTouchEvent(MotionEvent.Obtain(0, 0, MotionEventActions.Up, Tap(first).GetX(), 100, MetaKeyStates.None));
+            Assert.Equal(0, picked);
+            month.OnTouchEvent(Tap(first));
+            Assert.Equal(1, picked);
+        }
+
         [Theory]
         [InlineData(DateSelectionType.Arrival, -2, nameof(TextResources.SelectdepartureDateErrorMsg))]
         [InlineData(DateSelectionType.Departure, 0, nameof(TextResources.SelectReturnDateErrorMsg))]

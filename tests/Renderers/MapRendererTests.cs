@@ -92,6 +92,20 @@ namespace Cyrerex.Tests.Renderers
         }
 
         [Fact]
+        public void Map_OnRoute_FlownPartRunsUpToThePlane_MarkersBesideItKeepTheirInfoWindow()
+        {
+            var flight = Flight(Zaragoza);
+            flight.IsOnRoute = true;
+            flight.RouteSource = new ObservableCollection<RouteCoordinatesForMap> { Madrid, Point(Zaragoza.Latitude, -2.0), Zaragoza, Barcelona };
+            var map = Show(flight);
+            Assert.Equal("FFE10E49 3", Describe(map.Polylines[0]));
+
+            flight.CurrentPosition = Point(Madrid.Latitude, 0.5);
+            map.Markers[0].ShowInfoWindow();
+            Assert.NotNull(map.Markers[0].InfoWindow);
+        }
+
+        [Fact]
         public void Map_OnRoute_NewPositionRedrawsTheRouteUpToIt()
         {
             var flight = Flight(Zaragoza);

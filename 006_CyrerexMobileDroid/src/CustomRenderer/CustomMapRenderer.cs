@@ -153,10 +153,8 @@ namespace Cyrerex.Mobile.Droid.CustomRenderer
                 }
                 else
                 {
-                    // TakeWhile stops as soon as the latitude or the longitude matches the current
-                    // position, because both must differ to continue, so a point sharing just one
-                    // value also ends the flown part.
-                    SolidLine = _routeCoordinates.TakeWhile(x => x.Latitude != _currentPostion.Latitude && x.Longitude != _currentPostion.Longitude).ToList();
+                    // The flown part runs up to the route point at the current position.
+                    SolidLine = _routeCoordinates.TakeWhile(x => x.Latitude != _currentPostion.Latitude || x.Longitude != _currentPostion.Longitude).ToList();
                     SolidLine.Add(_currentPostion);
                 }
                 
@@ -419,10 +417,9 @@ namespace Cyrerex.Mobile.Droid.CustomRenderer
                 _currentPostion = new RouteCoordinatesForMap { Latitude = 20, Longitude = 20 };
             }
             // The marker at the plane's current spot gets no info window, unless the flight has
-            // reached its destination; a marker sharing just one value, latitude or longitude,
-            // with the current position is also skipped.
+            // reached its destination.
             if (
-                 (inflater != null && marker.Position.Latitude != _currentPostion.Latitude && marker.Position.Longitude != _currentPostion.Longitude) || _currentPostion.IsreachedAtDestinationg)
+                 (inflater != null && (marker.Position.Latitude != _currentPostion.Latitude || marker.Position.Longitude != _currentPostion.Longitude)) || _currentPostion.IsreachedAtDestinationg)
             {
                 View view;
                 var customPin = GetCustomPin(marker);

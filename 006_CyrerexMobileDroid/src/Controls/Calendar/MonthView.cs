@@ -742,7 +742,7 @@ public class MonthView : Android.Views.View
     private int GetDayByLocation(float x, float y)
     {
         // A touch in the header gives a negative row; the range check below turns that into 0.
-        int row = (int) ((y - _monthRowHeight) / _weekRowHeight);
+        int row = (int) Math.Floor((y - _monthRowHeight) / _weekRowHeight);
         var column = x / _itemWidth;
         var day = (int) ((1 - DayOffset) + row * 7 + column);
         if (day < 1 || DaysInMonth < day)
