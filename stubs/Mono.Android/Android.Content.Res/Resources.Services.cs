@@ -32,14 +32,35 @@ namespace Android.Content.Res
             return field == null ? 0 : (int)field.GetValue(null);
         }
 
+        static readonly HashSet<Assembly> scannedAssemblies = new HashSet<Assembly>();
+
+        static readonly List<FieldInfo> resourceIds = new List<FieldInfo>();
+
         /// <summary>The fields of the Resource classes (Resource.Drawable.name ...) that hold the ids, in the
-        /// loaded assemblies.</summary>
-        static IEnumerable<FieldInfo> ResourceIds() =>
-            AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic)
-                .SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); } })
-                .Where(t => t.DeclaringType?.Name == "Resource")
-                .SelectMany(t => t.GetFields(BindingFlags.Public | BindingFlags.Static))
-                .Where(f => f.FieldType == typeof(int));
+        /// loaded assemblies; each assembly is read once, when it is first seen loaded.</summary>
+        static IEnumerable<FieldInfo> ResourceIds()
+        {
+            lock (resourceIds)
+            {
+                foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic && scannedAssemblies.Add(a)))
+                {
+                    Type[] types;
+                    try
+                    {
+                        types = assembly.GetTypes();
+                    }
+                    catch (ReflectionTypeLoadException e)
+                    {
+                        types = e.Types.Where(t => t != null).ToArray();
+                    }
+                    resourceIds.AddRange(types
+                        .Where(t => t.DeclaringType?.Name == "Resource")
+                        .SelectMany(t => t.GetFields(BindingFlags.Public | BindingFlags.Static))
+                        .Where(f => f.FieldType == typeof(int)));
+                }
+                return resourceIds.ToArray();
+            }
+        }
 
         static FieldInfo FindId(int resid) =>
             ResourceIds().FirstOrDefault(f => (int)f.GetValue(null) == resid)
