@@ -26,14 +26,15 @@ namespace Cyrerex.Mobile.Helper
         }
 
         /// <summary>
-        /// A notification is shown when it has a link: an offer's link as validated, any other an absolute URI.
+        /// A notification is shown when it has a link: an offer's link (which ValidateOfferUrl has passed before
+        /// it is routed as an offer, without its scheme), any other an absolute URI.
         /// </summary>
         public static bool IsNotificable(string redirect, string url)
         {
             if (string.IsNullOrWhiteSpace(url))
                 return false;
 
-            return redirect == "offers" ? ValidateOfferUrl(url) : Uri.IsWellFormedUriString(url, UriKind.Absolute);
+            return redirect == "offers" || Uri.IsWellFormedUriString(url, UriKind.Absolute);
         }
     }
 }
