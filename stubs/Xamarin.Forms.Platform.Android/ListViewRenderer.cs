@@ -1,6 +1,8 @@
 // Stand-in for Xamarin.Forms' Android ListViewRenderer and SearchBarRenderer: a list view shown in an
-// Android ListView, and a search bar in an Android SearchView, each made when the element is handed over.
+// Android ListView, with Forms' header and footer containers as its header and footer views, and a search bar in
+// an Android SearchView, each made when the element is handed over.
 using Android.Content;
+using Android.Views;
 using Android.Widget;
 using AListView = Android.Widget.ListView;
 
@@ -20,7 +22,11 @@ namespace Xamarin.Forms.Platform.Android
         {
             base.OnElementChanged(e);
             if (e.NewElement != null && Control == null)
+            {
                 SetNativeControl(new AListView(Context));
+                Control.AddHeaderView(new ViewGroup(Context), null, false);
+                Control.AddFooterView(new ViewGroup(Context), null, false);
+            }
         }
     }
 

@@ -43,25 +43,25 @@ namespace Cyrerex.Tests.Renderers
             var origins = new OriginListView { Items = new[] { header, new OriginItemPair { Item1 = mad, Item2 = bcn }, new OriginItemPair { Item1 = new OriginItem { Symbol = "VLC" } } } };
             var list = ListHost.Show<ListView>(origins);
 
-            Assert.Equal(3, list.ChildCount);
-            Assert.Equal(("Spain", "3 cities"), (Text(list.GetChildAt(0), Resource.Id.darker_label), Text(list.GetChildAt(0), Resource.Id.total_cities_label)));
-            var row = list.GetChildAt(1);
+            Assert.Equal(5, list.ChildCount);
+            Assert.Equal(("Spain", "3 cities"), (Text(list.GetChildAt(1), Resource.Id.darker_label), Text(list.GetChildAt(1), Resource.Id.total_cities_label)));
+            var row = list.GetChildAt(2);
             Assert.Equal(("MAD", "Madrid", "12 destinations", "BCN"), (Text(row, Resource.Id.origin_symbol_status_item), Text(row, Resource.Id.name_origin_status_item),
                 Text(row, Resource.Id.destination_origin_status_item), Text(row, Resource.Id.origin_additional_symbol_origin_status_item)));
             Assert.Equal((ViewStates.Gone, ViewStates.Visible), (row.FindViewById(Resource.Id.new_origin_status_item).Visibility, row.FindViewById(Resource.Id.additional_new_origin_status_item).Visibility));
-            Assert.Equal(ViewStates.Invisible, list.GetChildAt(2).FindViewById(Resource.Id.additional_origin_row_origin_status_item).Visibility);
+            Assert.Equal(ViewStates.Invisible, list.GetChildAt(3).FindViewById(Resource.Id.additional_origin_row_origin_status_item).Visibility);
 
             row.FindViewById(Resource.Id.additional_origin_column).PerformClick();
             Assert.Same(bcn, origins.TappedItem);
-            var bcnSymbol = list.GetChildAt(1).FindViewById<TextView>(Resource.Id.origin_additional_symbol_origin_status_item);
+            var bcnSymbol = list.GetChildAt(2).FindViewById<TextView>(Resource.Id.origin_additional_symbol_origin_status_item);
             Assert.Equal((int)Color.White, bcnSymbol.CurrentTextColor);
-            Assert.Same(Drawable(Resource.Drawable.white_round_button), Background(list.GetChildAt(1), Resource.Id.origin_additional_symbol_origin_status_item));
-            Assert.Same(Drawable(Resource.Drawable.item_selected_background), Background(list.GetChildAt(1), Resource.Id.additional_origin_row_origin_status_item));
+            Assert.Same(Drawable(Resource.Drawable.white_round_button), Background(list.GetChildAt(2), Resource.Id.origin_additional_symbol_origin_status_item));
+            Assert.Same(Drawable(Resource.Drawable.item_selected_background), Background(list.GetChildAt(2), Resource.Id.additional_origin_row_origin_status_item));
 
-            list.GetChildAt(1).FindViewById(Resource.Id.origin_row_origin_status_item).PerformClick();
+            list.GetChildAt(2).FindViewById(Resource.Id.origin_row_origin_status_item).PerformClick();
             Assert.Equal((mad, true, false), (origins.TappedItem, mad.IsSelected, bcn.IsSelected));
             Assert.Equal((int)Palette.AccentDark.ToAndroid(), bcnSymbol.CurrentTextColor);
-            Assert.Same(Drawable(Resource.Drawable.item_background), Background(list.GetChildAt(1), Resource.Id.additional_origin_row_origin_status_item));
+            Assert.Same(Drawable(Resource.Drawable.item_background), Background(list.GetChildAt(2), Resource.Id.additional_origin_row_origin_status_item));
         }
 
         [Fact]
@@ -71,7 +71,7 @@ namespace Cyrerex.Tests.Renderers
             var pmi = Destination("PMI", "from 19 €", isNew: true, isAegean: true);
             var ath = Destination("ATH", "from 49 €");
             var destinations = new DestinationStatusListView { Items = new[] { Header("Spain", "2 cities"), new DestinationItemPair { Item1 = pmi, Item2 = ath } } };
-            var row = ListHost.Show<ListView>(destinations).GetChildAt(1);
+            var row = ListHost.Show<ListView>(destinations).GetChildAt(2);
 
             Assert.Equal(("PMI", "from 19 €", "ATH", "from 49 €"), (Text(row, Resource.Id.origin_symbol_origin_status_item), Text(row, Resource.Id.price_origin_status_item),
                 Text(row, Resource.Id.origin_additional_symbol_origin_status_item), Text(row, Resource.Id.additional_price_origin_status_item)));
@@ -91,13 +91,37 @@ namespace Cyrerex.Tests.Renderers
             Launch();
             var destinations = new DestinationListView { Items = new[] { Header("Greece", "3 cities"), new DestinationItemPair { Item1 = Destination("ATH", "from 49 €"), Item2 = Destination("JMK", "from 39 €", isNew: true) }, new DestinationItemPair { Item1 = Destination("CFU", "from 29 €") } } };
             var list = ListHost.Show<ListView>(destinations);
-            var row = (ViewGroup)list.GetChildAt(1);
+            var row = (ViewGroup)list.GetChildAt(2);
             Assert.Equal(("ATH", "from 49 €", "JMK", ViewStates.Visible), (Text(row.GetChildAt(0), Resource.Id.destination_symbol), Text(row.GetChildAt(0), Resource.Id.destination_price),
                 Text(row.GetChildAt(1), Resource.Id.destination_symbol), row.GetChildAt(1).FindViewById(Resource.Id.destination_new).Visibility));
-            Assert.Equal(ViewStates.Invisible, ((ViewGroup)list.GetChildAt(2)).GetChildAt(1).Visibility);
+            Assert.Equal(ViewStates.Invisible, ((ViewGroup)list.GetChildAt(3)).GetChildAt(1).Visibility);
 
             destinations.Items = new[] { Header("Greece", "1 city"), new DestinationItemPair { Item1 = Destination("CFU", "from 29 €") } };
-            Assert.Equal(("CFU", "from 29 €"), (Text(list.GetChildAt(1), Resource.Id.destination_symbol), ((TextView)((ViewGroup)list.GetChildAt(1)).GetChildAt(2)).Text));
+            Assert.Equal(("CFU", "from 29 €"), (Text(list.GetChildAt(2), Resource.Id.destination_symbol), ((TextView)((ViewGroup)list.GetChildAt(2)).GetChildAt(2)).Text));
+        }
+
+        [Fact]
+        public void DestinationList_TapOnARow_SelectsItsDestination()
+        {
+            Launch();
+            var jmk = Destination("JMK", "from 39 €");
+            var cfu = Destination("CFU", "from 29 €");
+            var destinations = new DestinationListView { Items = new[] { Header("Greece", "3 cities"), new DestinationItemPair { Item1 = Destination("ATH", "from 49 €") }, new DestinationItemPair { Item1 = jmk }, new DestinationItemPair { Item1 = cfu } } };
+            var list = ListHost.Show<ListView>(destinations);
+            void Tap(View row)
+            {
+                list.DispatchTouchEvent(ViewHost.Touch(MotionEventActions.Down, 10, row.Top + 1));
+                list.DispatchTouchEvent(ViewHost.Touch(MotionEventActions.Up, 10, row.Top + 1));
+            }
+
+            Tap(list.GetChildAt(3));
+            Assert.Same(jmk, destinations.TappedItem);
+            Assert.Equal(("JMK", ViewStates.Visible), (Text(list.GetChildAt(3), Resource.Id.destination_symbol), list.GetChildAt(3).FindViewById(Resource.Id.destination_image).Visibility));
+            Assert.Same(Drawable(Resource.Drawable.item_selected_background), Background(list.GetChildAt(3), Resource.Id.destination_background));
+
+            Tap(list.GetChildAt(4));
+            Assert.Same(cfu, destinations.TappedItem);
+            Assert.Same(Drawable(Resource.Drawable.white_round_button), Background(list.GetChildAt(4), Resource.Id.destination_symbol));
         }
 
         [Fact]

@@ -44,6 +44,7 @@ namespace Cyrerex.Mobile.Droid.CustomRenderer
             if (newElement != null)
             {
                 SetAdapter(newElement);
+                Control.ItemClick += OnItemClick;
             }
         }
         protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)

@@ -1,6 +1,8 @@
-// Stand-in for Android's AdapterView, AbsListView and ListView: a list that shows the rows its adapter makes,
-// from its first visible position down as far as its height reaches, handing the adapter a row of the same
-// type to reuse; it shows them again when the adapter is set or the list is laid out.
+// Stand-in for Android's AdapterView, AbsListView, ListView and HeaderViewListAdapter: a list that shows the rows
+// its adapter makes, from its first visible position down as far as its height reaches, handing the adapter a row
+// of the same type to reuse; it shows them again when the adapter is set or the list is laid out. Its header and
+// footer views count in its positions, before and after the adapter's rows, as the adapter it then hands back
+// wraps the one set; a touch down and up on a row raises ItemClick with the row's position.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -16,8 +18,17 @@ namespace Android.Widget
 
         public partial class ItemClickEventArgs : EventArgs
         {
+            internal ItemClickEventArgs(int position)
+            {
+                Position = position;
+            }
+
             public int Position { get; }
         }
+
+        public event EventHandler<ItemClickEventArgs> ItemClick;
+
+        protected void PerformItemClick(int position) => ItemClick?.Invoke(this, new ItemClickEventArgs(position));
     }
 
     public partial class AbsListView : AdapterView
@@ -38,6 +49,8 @@ namespace Android.Widget
     {
         IListAdapter adapter;
         readonly List<(int Type, View Row)> rows = new List<(int, View)>();
+        readonly List<View> headers = new List<View>(), footers = new List<View>();
+        int downPosition = -1;
 
         public ListView(Context context) : base(context)
         {
@@ -48,7 +61,7 @@ namespace Android.Widget
             get => adapter;
             set
             {
-                adapter = value;
+                adapter = headers.Count + footers.Count > 0 ? new HeaderViewListAdapter(headers, footers, value) : value;
                 rows.Clear();
                 RemoveAllViews();
                 FirstVisiblePosition = 0;
@@ -56,11 +69,37 @@ namespace Android.Widget
             }
         }
 
+        public void AddHeaderView(View v, Java.Lang.Object data, bool isSelectable) => headers.Add(v);
+
+        public void AddFooterView(View v, Java.Lang.Object data, bool isSelectable) => footers.Add(v);
+
         public int FirstVisiblePosition { get; private set; }
 
         public int LastVisiblePosition => FirstVisiblePosition + ChildCount - 1;
 
         public Java.Lang.Object GetItemAtPosition(int position) => adapter?.GetItem(position);
+
+        /// <summary>A touch down and up on the same row clicks that row's position.</summary>
+        public override bool OnTouchEvent(MotionEvent e)
+        {
+            var position = PointToPosition((int)e.GetX(), (int)e.GetY());
+            if (e.Action == MotionEventActions.Down)
+                downPosition = position;
+            else if (e.Action == MotionEventActions.Up && position >= 0 && position == downPosition)
+                PerformItemClick(position);
+            return true;
+        }
+
+        int PointToPosition(int x, int y)
+        {
+            for (var i = 0; i < ChildCount; i++)
+            {
+                var row = GetChildAt(i);
+                if (x >= row.Left && x < row.Right && y >= row.Top && y < row.Bottom)
+                    return FirstVisiblePosition + i;
+            }
+            return -1;
+        }
 
         protected override void OnLayout(bool changed, int l, int t, int r, int b) => FillRows();
 
@@ -87,5 +126,34 @@ namespace Android.Widget
                 AddView(row);
             }
         }
+    }
+
+    /// <summary>The adapter of a list with header or footer views: those views, then the adapter's rows, then the
+    /// footer views.</summary>
+    public partial class HeaderViewListAdapter : Java.Lang.Object, IListAdapter
+    {
+        const int ItemViewTypeHeaderOrFooter = -2;
+        readonly IList<View> headers, footers;
+        readonly IListAdapter adapter;
+
+        public HeaderViewListAdapter(IList<View> headers, IList<View> footers, IListAdapter adapter)
+        {
+            (this.headers, this.footers, this.adapter) = (headers, footers, adapter);
+        }
+
+        int AdapterCount => adapter?.Count ?? 0;
+
+        public int Count => headers.Count + AdapterCount + footers.Count;
+
+        public Java.Lang.Object GetItem(int position) =>
+            position >= headers.Count && position < headers.Count + AdapterCount ? adapter.GetItem(position - headers.Count) : null;
+
+        public int GetItemViewType(int position) =>
+            position >= headers.Count && position < headers.Count + AdapterCount ? adapter.GetItemViewType(position - headers.Count) : ItemViewTypeHeaderOrFooter;
+
+        public View GetView(int position, View convertView, ViewGroup parent) =>
+            position < headers.Count ? headers[position]
+            : position < headers.Count + AdapterCount ? adapter.GetView(position - headers.Count, convertView, parent)
+            : footers[position - headers.Count - AdapterCount];
     }
 }
