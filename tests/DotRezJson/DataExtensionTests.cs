@@ -16,6 +16,8 @@ namespace Cyrerex.Tests.DotRezJson
         [InlineData("https://cyrerex.test/deeplink?a=1&b=2;c=3", "a=1|b=2|c=3")]
         [InlineData("https://cyrerex.test/deeplink?pax=1&pax=2&pax=3", "pax=1,2,3")]
         [InlineData("https://cyrerex.test/deeplink?sig=ab=cd&x", "sig=ab=cd|x=")]
+        [InlineData("https://cyrerex.test/deeplink?sig=abc==&k=a==b", "sig=abc==|k=a==b")]
+        [InlineData("https://cyrerex.test/deeplink?a=1&=&b=2", "a=1|=|b=2")]
         [InlineData("https://cyrerex.test/deeplink", "")]
         public void DecodeQueryParametersSplitsAndJoinsPairs(string uri, string expected)
         {

@@ -180,5 +180,16 @@ namespace Cyrerex.Tests.Renderers
             Assert.Single(shown);
             Assert.StartsWith("Mobile:ScrollToSectionBad params", Analytics.TrackedEvents[^1].Item1);
         }
+
+        [Fact]
+        public void Calendar_WithoutAStartDate_TakesAPropertyChangeAndALayout()
+        {
+            Launch();
+            var calendar = new Calendar { PickerControl = new DropDown() };
+            var renderer = ViewHost.Show(calendar);
+            calendar.DateFrom = FirstMonth;
+            renderer.View.Layout(0, 0, 1080, 2340);
+            Assert.Null(((CalendarRenderer)renderer).Control);
+        }
     }
 }

@@ -94,7 +94,7 @@ namespace Cyrerex.Mobile.Droid.Controls.Calendar
             base.OnLayout(changed, left, top, right, bottom);
 
             //Layout as needed
-            Control.Layout(0, 0, width, height);
+            Control?.Layout(0, 0, width, height);
         }
 
         protected override Xamarin.Forms.Size MinimumSize()
@@ -108,7 +108,7 @@ namespace Cyrerex.Mobile.Droid.Controls.Calendar
             base.OnElementPropertyChanged(sender, e);
             // Fetched again because the adapter exists only after Initialize; until then every
             // property change below is skipped.
-            _adapter = Control.GetAdapter() as CalendarAdapter;
+            _adapter = Control?.GetAdapter() as CalendarAdapter;
             if (e.PropertyName == Mobile.Controls.Calendar.Calendar.DateSelectionTypeProperty.PropertyName && _adapter != null)
             {
                 _adapter.DateSelectionType = Element.DateSelectionType;

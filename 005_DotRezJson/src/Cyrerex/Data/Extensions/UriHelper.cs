@@ -23,7 +23,7 @@ namespace Cyrerex.Data.Extensions
             // "a=b"; "k" alone gives an empty value.
             return uri.Query.TrimStart('?')
                 .Split(new[] { '&', ';' }, StringSplitOptions.RemoveEmptyEntries)
-                .Select(parameter => parameter.Split(new[] { '=' }, StringSplitOptions.RemoveEmptyEntries))                
+                .Select(parameter => parameter.Split(new[] { '=' }, 2))                
                 .GroupBy(
                     parts => parts[0],
                     parts => parts.Length > 2 ? string.Join("=", parts, 1, parts.Length - 1) : (parts.Length > 1 ? parts[1] : ""))
