@@ -7,6 +7,7 @@ using Cyrerex.Mobile.Droid.Helpers;
 using Cyrerex.Mobile.Droid.Localization;
 using Cyrerex.Mobile.Droid.PlatformServices;
 using Cyrerex.Mobile.Droid.Rating;
+using Cyrerex.Mobile.Droid.Toast;
 using Cyrerex.Mobile.Localization;
 using Cyrerex.Mobile.Managers;
 using Cyrerex.Mobile.Managers.Interfaces;
@@ -73,6 +74,7 @@ namespace Cyrerex.Mobile.Droid
             Register<IOneSignalService>(new OneSignalService());
             Register<IAnalyticsService>(new AnalyticsService(ServiceLocator.Default.GetInstance<INavigationExtendService>()));
             Register<IAnalyticsManager>(new AnalyticsManager());
+            ServiceLocator.Default.GetInstance<IAnalyticsManager>().InitWithId(ConfigurationManager.AppSettings["googleAnalyticsTrackingId"]);
             Register<IToastNotificator>(new ToastNotificator());
             Register<IFlowService>(new FlowService());
             Register<IChangeManager>(new ChangeManager());

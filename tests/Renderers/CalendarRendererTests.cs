@@ -4,6 +4,7 @@ using System.Globalization;
 using System.Linq;
 using Android.Graphics;
 using Android.Views;
+using Android.Widget;
 using AndroidX.RecyclerView.Widget;
 using Cyrerex.Mobile.Common.Enums;
 using Cyrerex.Mobile.Controls.Calendar;
@@ -143,12 +144,12 @@ namespace Cyrerex.Tests.Renderers
             calendar.DateSelected += (sender, e) => picked++;
             var month = Month(list, FirstMonth.AddMonths(1));
             Draw(month);
+            var shown = Toast.Shown.Count;
             month.OnTouchEvent(Tap(day));
 
             Assert.Equal(0, picked);
             Assert.Equal(new[] { NotificationFeedbackType.Warning }, haptic.Feedback);
-            var toast = (ToastNotificator)Service<IToastNotificator>();
-            Assert.Equal((typeof(TextResources).GetProperty(message).GetValue(null), NotificationType.Error), (toast.Message, toast.NotificationType));
+            Assert.Equal(((string)typeof(TextResources).GetProperty(message).GetValue(null), ToastLength.Long), Assert.Single(Toast.Shown.Skip(shown)));
         }
 
         [Theory]

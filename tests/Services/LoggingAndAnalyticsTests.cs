@@ -115,7 +115,6 @@ namespace Cyrerex.Tests.Services
         {
             var activity = Launch();
             var manager = Service<IAnalyticsManager>();
-            manager.InitWithId("UA-1234-1");
             var hits = GoogleAnalytics.GetInstance(Phone).DispatchedHits;
             var start = hits.Count;
 
@@ -127,10 +126,10 @@ namespace Cyrerex.Tests.Services
             manager.LogConfirmationEvent(Feedback, Products(), "ConfirmationPage");
 
             Assert.Equal(2, hits.Count - start);
-            Assert.Equal(new Dictionary<string, string> { ["&tid"] = "UA-1234-1", ["&cd"] = "HomePage", ["&t"] = "screenview" }, hits[start]);
+            Assert.Equal(new Dictionary<string, string> { ["&tid"] = "UA-20261214-1", ["&cd"] = "HomePage", ["&t"] = "screenview" }, hits[start]);
             Assert.Equal(new Dictionary<string, string>
             {
-                ["&tid"] = "UA-1234-1", ["&cd"] = "ConfirmationPage", ["&t"] = "screenview",
+                ["&tid"] = "UA-20261214-1", ["&cd"] = "ConfirmationPage", ["&t"] = "screenview",
                 ["&pa"] = "purchase", ["&ta"] = "App Android", ["&ti"] = "ABC123", ["&tr"] = "120.5", ["&tt"] = "20", ["&ts"] = "0",
                 ["&pr1id"] = "V7-1", ["&pr1nm"] = "MAD - BCN", ["&pr1ca"] = "Flights", ["&pr1br"] = null, ["&pr1va"] = null, ["&pr1pr"] = "99.5", ["&pr1qt"] = "2",
             }, hits[start + 1]);

@@ -1,22 +1,19 @@
 using System;
+using Android.App;
+using Android.Widget;
 using Cyrerex.Mobile.Common.Enums;
 using Cyrerex.Mobile.PlatformServices.Interfaces;
 
-namespace Cyrerex.Mobile.Service
+namespace Cyrerex.Mobile.Droid.Toast
 {
     /// <summary>
-    /// The toast on screen: the last message notified and its kind.
+    /// Shows the message as an Android toast: long for a duration over a short toast's 2 seconds.
     /// </summary>
     public class ToastNotificator : IToastNotificator
     {
-        public string Message { get; private set; }
-
-        public NotificationType NotificationType { get; private set; }
-
         public void Notify(string message, TimeSpan duration, object context, bool isBoldText, NotificationType notificationType)
         {
-            Message = message;
-            NotificationType = notificationType;
+            Android.Widget.Toast.MakeText(Application.Context, message, duration > TimeSpan.FromSeconds(2) ? ToastLength.Long : ToastLength.Short).Show();
         }
     }
 }
