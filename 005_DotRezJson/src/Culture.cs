@@ -1,3 +1,4 @@
+using System = global::System;
 
 namespace DotRezJson {
     

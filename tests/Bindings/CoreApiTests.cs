@@ -34,7 +34,8 @@ namespace Cyrerex.Tests.Bindings
             }
         }
 
-        static LocalServer EchoServer() => new LocalServer(request => {
+        static LocalServer EchoServer() => new LocalServer(request =>
+        {
             var body = new System.IO.StreamReader(request.InputStream).ReadToEnd();
             var echo = new JSONObject().Put("method", request.HttpMethod).Put("token", request.Headers["X-Token"])
                 .PutOpt("contentType", request.ContentType).PutOpt("body", body.Length == 0 ? null : body);
@@ -48,7 +49,8 @@ namespace Cyrerex.Tests.Bindings
                 Assert.Equal(Environment.Live.BaseUrl, environment.BaseUrl);
             Assert.StartsWith("http://127.0.0.1:", Environment.Live.BaseUrl);
 
-            using (var server = EchoServer()) {
+            using (var server = EchoServer())
+            {
                 Assert.Equal(server.BaseUrl, new Environment(new URL(server.BaseUrl)).BaseUrl);
                 var connection = new EchoConnection(server.BaseUrl + "echo");
                 Assert.Equal("{\"method\":\"GET\",\"token\":\"t1\"}", connection.GetWith(new Dictionary<string, string> { ["X-Token"] = "t1" }));
@@ -61,7 +63,8 @@ namespace Cyrerex.Tests.Bindings
             }
 
             Looper ranOn = null;
-            using (var done = new ManualResetEventSlim()) {
+            using (var done = new ManualResetEventSlim())
+            {
                 ThreadManager.MainHandler.Post(() => { ranOn = Looper.MyLooper(); done.Set(); });
                 Assert.True(done.Wait(5000));
             }
@@ -73,7 +76,8 @@ namespace Cyrerex.Tests.Bindings
         public void ImageLoader_LoadsTheLogo_OrTheErrorFallback()
         {
             var png = System.Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAMAAAACCAYAAACddGYaAAAAEUlEQVR4nGP4z8DwH4YZkDkAm34L9XKwuTwAAAAASUVORK5CYII=");
-            using (var server = new LocalServer(request => request.Url.AbsolutePath == "/images/logos/small/ideal.png" ? (200, png) : (404, new byte[0]))) {
+            using (var server = new LocalServer(request => request.Url.AbsolutePath == "/images/logos/small/ideal.png" ? (200, png) : (404, new byte[0])))
+            {
                 var loader = new ImageLoader(LogoApi.GetInstance(new Environment(new URL(server.BaseUrl))));
                 var logo = new ImageView(null);
                 var missing = new ImageView(null);

@@ -18,12 +18,17 @@ namespace Cyrerex.Tests.Bindings
             probe.Stop();
             listener.Prefixes.Add(BaseUrl);
             listener.Start();
-            Task.Run(async () => {
-                while (true) {
+            Task.Run(async () =>
+            {
+                while (true)
+                {
                     HttpListenerContext context;
-                    try {
+                    try
+                    {
                         context = await listener.GetContextAsync();
-                    } catch (Exception) {
+                    }
+                    catch (Exception)
+                    {
                         return;
                     }
                     var (status, body) = respond(context.Request);

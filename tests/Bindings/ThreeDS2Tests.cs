@@ -51,7 +51,8 @@ namespace Cyrerex.Tests.Bindings
         public void Challenge_OutcomeReachesTheReceiver(string outcome, string received)
         {
             Initialize();
-            try {
+            try
+            {
                 var transaction = service.CreateTransaction(null, "2.1.0");
                 var request = transaction.AuthenticationRequestParameters;
                 Assert.Equal("2.1.0", request.MessageVersion);
@@ -74,7 +75,9 @@ namespace Cyrerex.Tests.Bindings
                 Assert.Equal(received, receiver.Received);
                 if (receiver.SDKTransactionID != null)
                     Assert.Equal(request.SDKTransactionID, receiver.SDKTransactionID);
-            } finally {
+            }
+            finally
+            {
                 service.Cleanup(context);
             }
         }
@@ -84,9 +87,12 @@ namespace Cyrerex.Tests.Bindings
         {
             Assert.Throws<SDKNotInitializedException>(() => service.CreateTransaction(null, "2.1.0"));
             Initialize();
-            try {
+            try
+            {
                 Assert.Throws<SDKAlreadyInitializedException>(Initialize);
-            } finally {
+            }
+            finally
+            {
                 service.Cleanup(context);
             }
         }

@@ -42,9 +42,12 @@ namespace Cyrerex.Tests.Payments
             server.Dispose();
             System.Environment.SetEnvironmentVariable(JavaSdks.Checkout.Environment.BaseUrlSetting, savedBaseUrl);
             Transaction.NextChallengeOutcome = null;
-            try {
+            try
+            {
                 ThreeDS2Service.Instance.Cleanup(AppLauncher.Phone);
-            } catch (SDKNotInitializedException) {
+            }
+            catch (SDKNotInitializedException)
+            {
             }
         }
 
@@ -64,7 +67,8 @@ namespace Cyrerex.Tests.Payments
         {
             var parts = encrypted.Split('$');
             using (var rsa = RSA.Create())
-            using (var aes = Aes.Create()) {
+            using (var aes = Aes.Create())
+            {
                 rsa.ImportFromPem(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Payments", "CardKey.pem")));
                 aes.Key = rsa.Decrypt(Convert.FromBase64String(parts[1]), RSAEncryptionPadding.OaepSHA1);
                 var data = Convert.FromBase64String(parts[2]);
@@ -121,17 +125,23 @@ namespace Cyrerex.Tests.Payments
                 : ChallengeOutcome.RuntimeError("404", "ACS unreachable");
 
             string result;
-            try {
+            try
+            {
                 result = await adyen.Authenticate(Fingerprint(), "client-key-1");
-            } catch (Exception e) {
+            }
+            catch (Exception e)
+            {
                 result = e.Message;
             }
 
-            if (outcome == "completed") {
+            if (outcome == "completed")
+            {
                 var payload = FromBase64(result);
                 var answered = (string)Assert.Single(server.Received).Answer["action"]["authorisationToken"];
                 Assert.Equal(("Y", answered), ((string)payload["transStatus"], (string)payload["authorisationToken"]));
-            } else {
+            }
+            else
+            {
                 Assert.StartsWith(expected, result);
             }
             Assert.Throws<SDKNotInitializedException>(() => ThreeDS2Service.Instance.CreateTransaction(null, "2.1.0"));

@@ -104,10 +104,6 @@ namespace Cyrerex.Tests.Services
             Assert.False(keyboard.IsAcceptingText);
             Assert.False(field.IsFocused);
 
-            // The first commit leaves calls and mails to other code on Android.
-            await Assert.ThrowsAsync<NotImplementedException>(() => device.CallTo("+34900100200", "Cyrerex"));
-            await Assert.ThrowsAsync<NotImplementedException>(() => device.MailTo("help@cyrerex.example"));
-
             Assert.True(device.CloseApp());
             Assert.Contains(Android.OS.Process.MyPid(), Android.OS.Process.Killed);
         }

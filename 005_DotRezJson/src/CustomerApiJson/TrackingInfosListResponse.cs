@@ -1,4 +1,5 @@
 using ApiError = Cyrerex.Data.ApiModels.AbandonedBookingSearch.ApiError;
+
 namespace CustomerApiJson
 {
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.11.0.0 (Newtonsoft.Json v9.0.0.1)")]

@@ -1,5 +1,6 @@
 using ApiError = Cyrerex.Data.ApiModels.AbandonedBookingSearch.ApiError;
 using Voucher = DotRezJson.Voucher;
+
 namespace CustomerApiJson
 {
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.11.0.0 (Newtonsoft.Json v9.0.0.1)")]

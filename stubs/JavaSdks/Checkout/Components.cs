@@ -24,9 +24,12 @@ namespace JavaSdks.Checkout
 
         public static string decode(string data)
         {
-            try {
+            try
+            {
                 return Encoding.UTF8.GetString(Convert.FromBase64String(data));
-            } catch (FormatException e) {
+            }
+            catch (FormatException e)
+            {
                 throw new JavaRuntimeException("java/lang/IllegalArgumentException", e.Message);
             }
         }
@@ -213,10 +216,13 @@ namespace JavaSdks.Checkout
             if (placeholder != 0)
                 view.SetImageResource(placeholder);
             Bitmap logo = null;
-            try {
+            try
+            {
                 var data = logoApi.Logo(txVariant, txSubVariant, size ?? LogoApi.Size.valueOf("SMALL"));
                 logo = BitmapFactory.DecodeByteArray(data, 0, data.Length);
-            } catch (JavaThrowable) {
+            }
+            catch (JavaThrowable)
+            {
             }
             if (logo != null)
                 view.SetImageBitmap(logo);

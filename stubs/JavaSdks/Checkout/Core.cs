@@ -73,22 +73,28 @@ namespace JavaSdks.Checkout
 
         byte[] Send(HttpMethod method, IDictionary headers, byte[] data)
         {
-            using (var request = new HttpRequestMessage(method, url)) {
+            using (var request = new HttpRequestMessage(method, url))
+            {
                 if (data != null)
                     request.Content = new ByteArrayContent(data);
-                foreach (DictionaryEntry header in headers ?? new Hashtable()) {
+                foreach (DictionaryEntry header in headers ?? new Hashtable())
+                {
                     if (!request.Headers.TryAddWithoutValidation((string)header.Key, (string)header.Value))
                         request.Content?.Headers.TryAddWithoutValidation((string)header.Key, (string)header.Value);
                 }
-                try {
+                try
+                {
                     using (var response = client.Send(request))
-                    using (var body = new MemoryStream()) {
+                    using (var body = new MemoryStream())
+                    {
                         if (!response.IsSuccessStatusCode)
                             throw new JavaException("java/io/IOException", "HTTP " + (int)response.StatusCode + " " + response.ReasonPhrase + " from " + url);
                         response.Content.ReadAsStream().CopyTo(body);
                         return body.ToArray();
                     }
-                } catch (HttpRequestException e) {
+                }
+                catch (HttpRequestException e)
+                {
                     throw new JavaException("java/io/IOException", e.Message);
                 }
             }

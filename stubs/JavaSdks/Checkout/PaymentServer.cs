@@ -36,11 +36,15 @@ namespace JavaSdks.Checkout
 
         async Task Serve()
         {
-            while (true) {
+            while (true)
+            {
                 HttpListenerContext context;
-                try {
+                try
+                {
                     context = await listener.GetContextAsync();
-                } catch (Exception) {
+                }
+                catch (Exception)
+                {
                     return;
                 }
                 var (status, answer) = Answer(context.Request);
@@ -60,15 +64,19 @@ namespace JavaSdks.Checkout
             if (string.IsNullOrEmpty(clientKey))
                 return (401, Error(401, "A client key is required"));
             JsonObject submitted, fingerprint;
-            try {
+            try
+            {
                 submitted = JsonNode.Parse(new StreamReader(request.InputStream).ReadToEnd()).AsObject();
                 fingerprint = JsonNode.Parse(Convert.FromBase64String((string)submitted["fingerprintResult"])).AsObject();
-            } catch (Exception e) when (e is FormatException || e is ArgumentNullException || e is InvalidOperationException || e is System.Text.Json.JsonException) {
+            }
+            catch (Exception e) when (e is FormatException || e is ArgumentNullException || e is InvalidOperationException || e is System.Text.Json.JsonException)
+            {
                 return (422, Error(422, "The fingerprint is not Base64 JSON"));
             }
             var paymentData = (string)submitted["paymentData"];
             JsonObject answer;
-            lock (this) {
+            lock (this)
+            {
                 answer = NextChallenge ? Challenge(paymentData) : new JsonObject {
                     ["type"] = "completed",
                     ["details"] = new JsonObject { ["threeDSResult"] = Base64(new JsonObject {

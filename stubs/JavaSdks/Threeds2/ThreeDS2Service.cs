@@ -26,7 +26,8 @@ namespace JavaSdks.Threeds2
         {
             if (configParameters == null)
                 throw new JavaRuntimeException("java/lang/IllegalArgumentException", "configParameters is null");
-            lock (this) {
+            lock (this)
+            {
                 if (config != null)
                     throw new JavaRuntimeException(Exceptions + "SDKAlreadyInitializedException", "The 3DS2 SDK is already initialized.");
                 config = configParameters;
@@ -42,7 +43,8 @@ namespace JavaSdks.Threeds2
 
         public void cleanup(Context context)
         {
-            lock (this) {
+            lock (this)
+            {
                 if (config == null)
                     throw NotInitialized();
                 config = null;
@@ -121,7 +123,8 @@ namespace JavaSdks.Threeds2
         // A fresh P-256 key of the SDK for this transaction, as a JSON web key.
         static string EphemeralPublicKey()
         {
-            using (var key = ECDiffieHellman.Create(ECCurve.NamedCurves.nistP256)) {
+            using (var key = ECDiffieHellman.Create(ECCurve.NamedCurves.nistP256))
+            {
                 var q = key.ExportParameters(false).Q;
                 return new JSONObject().Put("kty", "EC").Put("crv", "P-256").Put("x", Base64Url(q.X)).Put("y", Base64Url(q.Y)).ToString();
             }

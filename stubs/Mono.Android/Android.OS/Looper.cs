@@ -22,7 +22,8 @@ namespace Android.OS
         static Looper Start(string name)
         {
             var looper = new Looper();
-            new Thread(() => {
+            new Thread(() =>
+            {
                 current = looper;
                 foreach (var work in looper.queue.GetConsumingEnumerable())
                     work();

@@ -47,7 +47,8 @@ namespace Java.Interop
 
         internal object Decode(char kind)
         {
-            switch (kind) {
+            switch (kind)
+            {
                 case 'Z': return value != 0;
                 case 'I': return (int)value;
                 case 'J': return value;

@@ -20,7 +20,8 @@ namespace Java.Util
 
         public int Get(CalendarField field)
         {
-            switch (field) {
+            switch (field)
+            {
                 case CalendarField.Year: return date.Year;
                 case CalendarField.Month: return date.Month - 1;
                 default: return date.Day;

@@ -20,8 +20,10 @@ namespace Java.Util
         static Locale defaultLocale;
 
         // The device's locale: the one set, else the current culture's.
-        public static Locale Default {
-            get {
+        public static Locale Default
+        {
+            get
+            {
                 var culture = CultureInfo.CurrentCulture;
                 return defaultLocale ?? new Locale(culture.TwoLetterISOLanguageName, culture.Name.Contains("-") ? new RegionInfo(culture.Name).TwoLetterISORegionName : "");
             }
@@ -37,12 +39,15 @@ namespace Java.Util
         {
             if (Country.Length == 0)
                 return "";
-            try {
+            try
+            {
                 var region = new RegionInfo(Country);
                 if (inLocale == null || inLocale.Language.Length == 0 || inLocale.Language == "en")
                     return region.EnglishName;
                 return new RegionInfo(CultureInfo.GetCultureInfo(inLocale.Language + "-" + Country).Name).NativeName;
-            } catch (ArgumentException) {
+            }
+            catch (ArgumentException)
+            {
                 return Country;
             }
         }

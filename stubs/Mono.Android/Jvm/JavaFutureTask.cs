@@ -21,9 +21,12 @@ namespace Jvm
         {
             if (done.IsSet)
                 return;
-            try {
+            try
+            {
                 result = Vm.CallVirtual(callable, "call", "()Ljava/lang/Object;");
-            } catch (System.Exception e) {
+            }
+            catch (System.Exception e)
+            {
                 failure = e;
             }
             done.Set();

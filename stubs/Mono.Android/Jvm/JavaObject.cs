@@ -24,7 +24,8 @@ namespace Jvm
         // The Java class this object was created as, where one stand-in serves several classes.
         public string ClassName { get; internal set; }
 
-        public object this[string field] {
+        public object this[string field]
+        {
             get => fields.TryGetValue(field, out var value) ? value : null;
             set => fields[field] = value;
         }
@@ -42,11 +43,13 @@ namespace Jvm
         internal bool Access(string method, string ret, object[] args, out object result)
         {
             result = null;
-            if (args.Length == 0 && ret != "V" && (method.StartsWith("get") || method.StartsWith("is"))) {
+            if (args.Length == 0 && ret != "V" && (method.StartsWith("get") || method.StartsWith("is")))
+            {
                 result = this[Field(method.Substring(method[0] == 'g' ? 3 : 2))] ?? (Vm.Primitive(ret[0]) is Type t ? Activator.CreateInstance(t) : null);
                 return true;
             }
-            if (args.Length == 1 && ret == "V" && method.StartsWith("set")) {
+            if (args.Length == 1 && ret == "V" && method.StartsWith("set"))
+            {
                 this[Field(method.Substring(3))] = args[0];
                 return true;
             }

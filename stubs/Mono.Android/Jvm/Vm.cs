@@ -93,7 +93,8 @@ namespace Jvm
                 return null;
             var javaObject = Deref(handle);
             var peer = PeerOf(javaObject);
-            if (peer != null && type.IsInstanceOfType(peer)) {
+            if (peer != null && type.IsInstanceOfType(peer))
+            {
                 Release(handle, transfer);
                 return peer;
             }
@@ -141,7 +142,8 @@ namespace Jvm
 
         static Type Binding(string javaName)
         {
-            lock (javaClasses) {
+            lock (javaClasses)
+            {
                 Scan();
                 return bindings.TryGetValue(javaName, out var type) ? type : null;
             }
@@ -149,14 +151,19 @@ namespace Jvm
 
         public static Type FindClass(string javaName)
         {
-            lock (javaClasses) {
+            lock (javaClasses)
+            {
                 Scan();
-                if (!javaClasses.ContainsKey(javaName) && !sdksLoaded) {
+                if (!javaClasses.ContainsKey(javaName) && !sdksLoaded)
+                {
                     // The SDKs' Java classes ship beside the app, as their jars do in the APK.
                     sdksLoaded = true;
-                    try {
+                    try
+                    {
                         Assembly.Load("JavaSdks");
-                    } catch (System.IO.FileNotFoundException) {
+                    }
+                    catch (System.IO.FileNotFoundException)
+                    {
                     }
                     Scan();
                 }
@@ -168,16 +175,21 @@ namespace Jvm
         static void Scan()
         {
             var self = typeof(Vm).Assembly;
-            foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies()) {
+            foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies())
+            {
                 if (!scanned.Add(assembly) || assembly != self && assembly.GetReferencedAssemblies().All(r => r.Name != self.GetName().Name))
                     continue;
                 Type[] types;
-                try {
+                try
+                {
                     types = assembly.GetTypes();
-                } catch (ReflectionTypeLoadException e) {
+                }
+                catch (ReflectionTypeLoadException e)
+                {
                     types = e.Types.Where(t => t != null).ToArray();
                 }
-                foreach (var type in types) {
+                foreach (var type in types)
+                {
                     foreach (var a in type.GetCustomAttributes<JavaClassAttribute>(false))
                         javaClasses[a.Name] = type;
                     var register = type.IsInterface || type.Name.EndsWith("Invoker") ? null : type.GetCustomAttribute<RegisterAttribute>(false);
@@ -233,9 +245,12 @@ namespace Jvm
         // A Java exception reaching managed code is thrown as its managed peer.
         static T Translate<T>(Func<T> call)
         {
-            try {
+            try
+            {
                 return call();
-            } catch (JavaThrowable e) {
+            }
+            catch (JavaThrowable e)
+            {
                 throw Throw(e);
             }
         }
@@ -260,8 +275,10 @@ namespace Jvm
         static readonly ConcurrentDictionary<(Type, string, string), MethodInfo> implementations = new ConcurrentDictionary<(Type, string, string), MethodInfo>();
 
         static MethodInfo ManagedImplementation(Type type, string name, string signature) =>
-            implementations.GetOrAdd((type, name, signature), key => {
-                bool Registered(MethodInfo m) {
+            implementations.GetOrAdd((type, name, signature), key =>
+            {
+                bool Registered(MethodInfo m)
+                {
                     var r = m.GetCustomAttribute<RegisterAttribute>();
                     return r != null && r.Name == name && r.Signature == signature;
                 }
@@ -269,7 +286,8 @@ namespace Jvm
                 foreach (var m in type.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
                     if (Registered(m.GetBaseDefinition()))
                         return Managed(m);
-                foreach (var i in type.GetInterfaces()) {
+                foreach (var i in type.GetInterfaces())
+                {
                     var map = type.GetInterfaceMap(i);
                     for (int k = 0; k < map.InterfaceMethods.Length; k++)
                         if (Registered(map.InterfaceMethods[k]))
@@ -296,7 +314,8 @@ namespace Jvm
         {
             var types = new List<string>();
             int i = 1;
-            while (signature[i] != ')') {
+            while (signature[i] != ')')
+            {
                 int start = i;
                 while (signature[i] == '[')
                     i++;
@@ -319,7 +338,8 @@ namespace Jvm
 
         internal static Type Primitive(char kind)
         {
-            switch (kind) {
+            switch (kind)
+            {
                 case 'Z': return typeof(bool);
                 case 'B': return typeof(sbyte);
                 case 'C': return typeof(char);
@@ -336,7 +356,8 @@ namespace Jvm
         {
             if (parameters.Length != types.Count)
                 return false;
-            for (int i = 0; i < parameters.Length; i++) {
+            for (int i = 0; i < parameters.Length; i++)
+            {
                 var p = parameters[i].ParameterType;
                 var primitive = Primitive(types[i][0]);
                 if (primitive != null ? p != primitive : p.IsPrimitive || values[i] != null && !p.IsInstanceOfType(values[i]))

@@ -15,9 +15,12 @@ namespace Org.Json
 
         public JSONObject(string json)
         {
-            try {
+            try
+            {
                 this.json = JObject.Parse(json);
-            } catch (JsonReaderException e) {
+            }
+            catch (JsonReaderException e)
+            {
                 throw Jvm.Vm.Throw(new Jvm.JavaException("org/json/JSONException", e.Message));
             }
         }

@@ -38,10 +38,14 @@ namespace Adyen.Com.Adyencse.Pojo
                 ["generationtime"] = GenerationTime == null ? null : DateTimeOffset.FromUnixTimeMilliseconds(GenerationTime.Time).ToString("yyyy-MM-ddTHH:mm:ss.fffZ"),
             });
             using (var rsa = RSA.Create())
-            using (var aes = Aes.Create()) {
-                try {
+            using (var aes = Aes.Create())
+            {
+                try
+                {
                     rsa.ImportParameters(new RSAParameters { Exponent = Hex(parts[0]), Modulus = Hex(parts[1]) });
-                } catch (Exception e) when (e is FormatException || e is CryptographicException) {
+                }
+                catch (Exception e) when (e is FormatException || e is CryptographicException)
+                {
                     throw new ArgumentException("The public key is not valid hex RSA.", nameof(publicKey), e);
                 }
                 aes.KeySize = 256;

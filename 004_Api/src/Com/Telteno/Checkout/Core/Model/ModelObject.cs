@@ -130,14 +130,6 @@ namespace Com.Telteno.Checkout.Core.Model {
 		{
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.adyen.checkout.core.model']/class[@name='ModelObject']/method[@name='describeContents' and count(parameter)=0]"
-		[Register ("describeContents", "()I", "GetDescribeContentsHandler")]
-		public virtual unsafe int DescribeContents ()
-		{
-			const string __id = "describeContents.()I";
-			return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-		}
-
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.adyen.checkout.core.model']/class[@name='ModelObject']/method[@name='writeToParcel' and count(parameter)=2 and parameter[1][@type='android.os.Parcel'] and parameter[2][@type='int']]"
 		[Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "GetWriteToParcel_Landroid_os_Parcel_IHandler")]
 		public virtual unsafe void WriteToParcel (global::Android.OS.Parcel dest, [global::Android.Runtime.GeneratedEnum] global::Android.OS.ParcelableWriteFlags flags)
