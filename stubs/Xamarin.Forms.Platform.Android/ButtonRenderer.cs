@@ -1,13 +1,14 @@
 // Stand-in for Xamarin.Forms' Android AppCompat ButtonRenderer: shows a Forms Button in an AppCompatButton with
-// the button's text and enabled state.
+// the button's text and enabled state, and sends the button's click when its AppCompatButton is clicked.
 using System;
 using System.ComponentModel;
 using Android.Content;
 using AndroidX.AppCompat.Widget;
+using AView = Android.Views.View;
 
 namespace Xamarin.Forms.Platform.Android.AppCompat
 {
-    public partial class ButtonRenderer : ViewRenderer<Button, AppCompatButton>
+    public partial class ButtonRenderer : ViewRenderer<Button, AppCompatButton>, AView.IOnClickListener
     {
         public ButtonRenderer(Context context) : base(context)
         {
@@ -24,7 +25,10 @@ namespace Xamarin.Forms.Platform.Android.AppCompat
             if (e.NewElement == null)
                 return;
             if (Control == null)
+            {
                 SetNativeControl(new AppCompatButton(Context));
+                Control.SetOnClickListener(this);
+            }
             Control.Text = e.NewElement.Text;
             Control.Enabled = e.NewElement.IsEnabled;
         }
@@ -37,5 +41,7 @@ namespace Xamarin.Forms.Platform.Android.AppCompat
             else if (e.PropertyName == VisualElement.IsEnabledProperty.PropertyName)
                 Control.Enabled = Element.IsEnabled;
         }
+
+        void AView.IOnClickListener.OnClick(AView v) => ((IButtonController)Element)?.SendClicked();
     }
 }

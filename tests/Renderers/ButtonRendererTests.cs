@@ -67,6 +67,20 @@ namespace Cyrerex.Tests.Renderers
         }
 
         [Fact]
+        public void BaseButton_Tap_RunsItsCommandWithItsParameter()
+        {
+            Launch();
+            object ran = null;
+            var button = new BaseButton { Text = "Go", Command = new Command(parameter => ran = parameter), CommandParameter = "ATH" };
+            var control = ((ButtonRenderer)Show(button)).Control;
+
+            control.DispatchTouchEvent(Touch(MotionEventActions.Down, 5, 5));
+            control.DispatchTouchEvent(Touch(MotionEventActions.Up, 5, 5));
+
+            Assert.Equal("ATH", ran);
+        }
+
+        [Fact]
         public void BaseButton_DisposedControl_ErrorLoggedWithTheCurrentPage()
         {
             Launch();

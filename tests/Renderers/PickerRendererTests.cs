@@ -23,6 +23,18 @@ namespace Cyrerex.Tests.Renderers
         static EditText Text(Xamarin.Forms.View picker) => (EditText)((ViewGroup)Show(picker).View).GetChildAt(0);
 
         [Fact]
+        public void CustomizablePicker_ShowsTheItemPickedAfterItWasShown()
+        {
+            Launch();
+            var picker = new CustomizablePicker { ItemsSource = new[] { "ATH", "MAD" } };
+            var text = Text(picker);
+
+            picker.SelectedIndex = 1;
+
+            Assert.Equal("MAD", text.Text);
+        }
+
+        [Fact]
         public void CustomizablePickers_TextFollowsTheTextColour()
         {
             Launch();
@@ -65,6 +77,7 @@ namespace Cyrerex.Tests.Renderers
             scroll.DispatchTouchEvent(Touch(MotionEventActions.Move, 400, 60));
             Assert.Equal(3, carousel.SelectedIndex);
             Assert.Equal((Palette.Primary100, new Thickness(15, 0, 15, 0), Palette.Primary20), (((StdLabel)items[3]).TextColor, items[3].Margin, ((StdLabel)items[4]).TextColor));
+            Assert.Equal((int)Palette.Primary100.ToAndroid(), ((TextView)Platform.GetRenderer(items[3]).View).CurrentTextColor);
 
             Thread.Sleep(500); // the finger stops: 100 ms on, the renderer clears the movement
             var logged = Analytics.TrackedEvents.Count;

@@ -74,6 +74,7 @@ namespace Cyrerex.Tests.Services
             Assert.Equal(TargetIdiom.Phone, device.Idiom);
             Assert.Equal(DeviceScaleEnum.High, device.CurrentImageScale);
             Assert.True(device.ResourceExistsInBundle("aeroplane.png"));
+            Assert.True(device.ResourceExistsInBundle("airport_marker.png"));
             Assert.False(device.ResourceExistsInBundle("missing.png"));
         }
 

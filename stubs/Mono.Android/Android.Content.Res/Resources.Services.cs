@@ -1,5 +1,6 @@
 // Stand-in for Android's Resources: the display's metrics, and the ids of the app's resources, which Xamarin.Android
-// generates as Resource.<Type>.<name> constants in the app's and its libraries' assemblies.
+// generates as Resource.<Type>.<name> constants in the app's and its libraries' assemblies, found by their entry
+// names.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -28,9 +29,14 @@ namespace Android.Content.Res
                     return FrameworkIdentifier(fullName.Groups[2].Value + "/" + fullName.Groups[3].Value);
                 (defType, name) = (fullName.Groups[2].Value, fullName.Groups[3].Value);
             }
-            var field = ResourceIds().FirstOrDefault(f => f.Name == name && TypeName(f) == defType);
+            var field = ResourceIds().FirstOrDefault(f => TypeName(f) == defType && EntryName(f) == name);
             return field == null ? 0 : (int)field.GetValue(null);
         }
+
+        /// <summary>A resource's entry name: a file's is its file name in lower case, as aapt takes it; a value's is
+        /// its own name.</summary>
+        static string EntryName(FieldInfo resource) =>
+            global::System.IO.Directory.Exists(global::System.IO.Path.Combine(ResourcesDir, TypeName(resource))) ? resource.Name.ToLowerInvariant() : resource.Name;
 
         static readonly HashSet<Assembly> scannedAssemblies = new HashSet<Assembly>();
 

@@ -1,6 +1,7 @@
 // Stand-in for Android's View: its state (enabled, pressed, tag, elevation, layer), its bounds as laid out by
 // its parent, scrolling, drawing (Draw calls OnDraw, then DispatchDraw for the children), touch dispatch (the
-// touch listener first, then OnTouchEvent), and runnables posted to it, which run at once on the one UI thread.
+// touch listener first, then OnTouchEvent, where a tap clicks a clickable view), and runnables posted to it,
+// which run at once on the one UI thread.
 // A disposed view's peer is gone: reading its enabled state throws ObjectDisposedException, as Xamarin.Android does.
 using System;
 using Android.Animation;
@@ -234,7 +235,18 @@ namespace Android.Views
         public virtual bool DispatchTouchEvent(MotionEvent e) =>
             (touchListener != null && Enabled && touchListener.OnTouch(this, e)) || OnTouchEvent(e);
 
-        public virtual bool OnTouchEvent(MotionEvent e) => false;
+        bool touchedDown;
+
+        /// <summary>A clickable view takes its touches: a touch down and then up on it performs its click.</summary>
+        public virtual bool OnTouchEvent(MotionEvent e)
+        {
+            if (!clickable)
+                return false;
+            if (e.Action == MotionEventActions.Up && touchedDown)
+                PerformClick();
+            touchedDown = e.Action == MotionEventActions.Down || (touchedDown && e.Action == MotionEventActions.Move);
+            return true;
+        }
     }
 
     public partial class ViewGroup : IViewParent

@@ -1,4 +1,5 @@
-// Stand-in for Android's View: its id, visibility, layout parameters, click listener, and the drawing cache it renders into a bitmap.
+// Stand-in for Android's View: its id, visibility, layout parameters, click listener (which makes it clickable), and
+// the drawing cache it renders into a bitmap.
 using Android.Content;
 using Android.Content.Res;
 using Android.Graphics;
@@ -22,6 +23,7 @@ namespace Android.Views
         }
 
         IOnClickListener onClickListener;
+        bool clickable;
         Bitmap drawingCache;
 
         public View(Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes) : this(context)
@@ -34,7 +36,11 @@ namespace Android.Views
 
         public ViewGroup.LayoutParams LayoutParameters { get; set; }
 
-        public void SetOnClickListener(IOnClickListener l) => onClickListener = l;
+        public void SetOnClickListener(IOnClickListener l)
+        {
+            onClickListener = l;
+            clickable = true;
+        }
 
         /// <summary>Calls the click listener, if there is one, as a tap on the view does.</summary>
         public bool PerformClick()

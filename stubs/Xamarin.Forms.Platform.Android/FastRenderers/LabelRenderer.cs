@@ -1,5 +1,5 @@
 // Stand-in for Xamarin.Forms' Android fast LabelRenderer: the renderer is itself the label's TextView.
-// It shows the label's text (or formatted text) and font, and follows the label's property changes.
+// It shows the label's text (or formatted text), font and text colour, and follows the label's property changes.
 using System;
 using System.ComponentModel;
 using Android.Content;
@@ -53,6 +53,7 @@ namespace Xamarin.Forms.Platform.Android.FastRenderers
             {
                 UpdateText();
                 UpdateFont();
+                UpdateTextColor();
             }
         }
 
@@ -66,6 +67,10 @@ namespace Xamarin.Forms.Platform.Android.FastRenderers
                 || e.PropertyName == Label.FontAttributesProperty.PropertyName)
             {
                 UpdateFont();
+            }
+            else if (e.PropertyName == Label.TextColorProperty.PropertyName)
+            {
+                UpdateTextColor();
             }
         }
 
@@ -87,6 +92,12 @@ namespace Xamarin.Forms.Platform.Android.FastRenderers
                 | (Element.FontAttributes.HasFlag(FontAttributes.Italic) ? TypefaceStyle.Italic : TypefaceStyle.Normal);
             Typeface = Typeface.Create(Element.FontFamily, style);
             SetTextSize(ComplexUnitType.Sp, (float)Element.FontSize);
+        }
+
+        void UpdateTextColor()
+        {
+            if (!Element.TextColor.IsDefault)
+                SetTextColor(Element.TextColor.ToAndroid());
         }
 
         protected override void Dispose(bool disposing)
