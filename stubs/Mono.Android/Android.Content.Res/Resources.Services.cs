@@ -29,14 +29,11 @@ namespace Android.Content.Res
                     return FrameworkIdentifier(fullName.Groups[2].Value + "/" + fullName.Groups[3].Value);
                 (defType, name) = (fullName.Groups[2].Value, fullName.Groups[3].Value);
             }
-            var field = ResourceIds().FirstOrDefault(f => TypeName(f) == defType && EntryName(f) == name);
+            // A file resource's entry name is its file name in lower case, as aapt takes it; a value's is its own name.
+            var isFile = defType != null && global::System.IO.Directory.Exists(global::System.IO.Path.Combine(ResourcesDir, defType));
+            var field = ResourceIds().FirstOrDefault(f => TypeName(f) == defType && (isFile ? f.Name.ToLowerInvariant() : f.Name) == name);
             return field == null ? 0 : (int)field.GetValue(null);
         }
-
-        /// <summary>A resource's entry name: a file's is its file name in lower case, as aapt takes it; a value's is
-        /// its own name.</summary>
-        static string EntryName(FieldInfo resource) =>
-            global::System.IO.Directory.Exists(global::System.IO.Path.Combine(ResourcesDir, TypeName(resource))) ? resource.Name.ToLowerInvariant() : resource.Name;
 
         static readonly HashSet<Assembly> scannedAssemblies = new HashSet<Assembly>();
 
