@@ -145,15 +145,16 @@ namespace Android.Widget
 
         public int Count => headers.Count + AdapterCount + footers.Count;
 
-        public Java.Lang.Object GetItem(int position) =>
-            position >= headers.Count && position < headers.Count + AdapterCount ? adapter.GetItem(position - headers.Count) : null;
+        bool IsAdapterRow(int position) => position >= headers.Count && position < headers.Count + AdapterCount;
+
+        public Java.Lang.Object GetItem(int position) => IsAdapterRow(position) ? adapter.GetItem(position - headers.Count) : null;
 
         public int GetItemViewType(int position) =>
-            position >= headers.Count && position < headers.Count + AdapterCount ? adapter.GetItemViewType(position - headers.Count) : ItemViewTypeHeaderOrFooter;
+            IsAdapterRow(position) ? adapter.GetItemViewType(position - headers.Count) : ItemViewTypeHeaderOrFooter;
 
         public View GetView(int position, View convertView, ViewGroup parent) =>
             position < headers.Count ? headers[position]
-            : position < headers.Count + AdapterCount ? adapter.GetView(position - headers.Count, convertView, parent)
+            : IsAdapterRow(position) ? adapter.GetView(position - headers.Count, convertView, parent)
             : footers[position - headers.Count - AdapterCount];
     }
 }
