@@ -68,5 +68,18 @@ namespace Cyrerex.Tests.DotRezJson
             Assert.Null(written["Coords"]);
             Assert.Equal(3, (int)JObject.Parse(JsonConvert.SerializeObject(country))["CulturesSortOrder"]["es-ES"]);
         }
+
+        [Fact]
+        public void DayAndModeEnumsReadAndWriteBackUnderTheirValues()
+        {
+            var role = JsonConvert.DeserializeObject<UserRole>(@"{""roleCode"":""AGNT"",""effectiveDays"":[""Monday"",""Friday""],""effectiveAfter"":""2024-03-01T00:00:00""}");
+            var criteria = JsonConvert.DeserializeObject<AvailabilityCriteria>(
+                @"{""ssrCollectionsMode"":""Leg"",""stations"":{""originStationCodes"":[""MAD""],""destinationStationCodes"":[""BCN""]},""dates"":{""beginDate"":""2024-03-01T00:00:00""}}");
+
+            Assert.Equal(new[] { EffectiveDays.Monday, EffectiveDays.Friday }, role.EffectiveDays);
+            Assert.Equal(AvailabilityCriteriaSsrCollectionsMode.Leg, criteria.SsrCollectionsMode);
+            Assert.Equal(new JArray("Monday", "Friday"), JObject.Parse(JsonConvert.SerializeObject(role))["effectiveDays"]);
+            Assert.Equal("Leg", (string)JObject.Parse(JsonConvert.SerializeObject(criteria))["ssrCollectionsMode"]);
+        }
     }
 }
