@@ -106,7 +106,8 @@ namespace Cyrerex.Mobile.Droid.Controls.Circle
                     CircleView.ShadowColor.ToAndroid());
                 // Shadow layers on shapes may not render under hardware acceleration, so the view
                 // switches to a software layer when a shadow is asked for.
-                SetLayerType(LayerType.Software, fillPaint);
+                if (LayerType != LayerType.Software)
+                    SetLayerType(LayerType.Software, null);
             }
 
             // Fill first, then stroke, so the outline is drawn over the fill.
