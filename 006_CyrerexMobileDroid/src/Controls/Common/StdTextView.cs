@@ -32,10 +32,20 @@ namespace Cyrerex.Mobile.Droid.Controls.Common
             SetFont();
         }
 
+        private bool bold;
+
         /// <summary>
-        /// Read only by SetFont, which runs from the constructor.
+        /// Read only by SetFont, which runs from the constructor and again whenever this value is set.
         /// </summary>
-        public bool Bold { get; set; }
+        public bool Bold
+        {
+            get { return bold; }
+            set
+            {
+                bold = value;
+                SetFont();
+            }
+        }
 
         private void SetFont()
         {
