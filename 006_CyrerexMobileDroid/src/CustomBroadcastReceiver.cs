@@ -6,7 +6,7 @@ using Com.Braze.Push;
 
 namespace Cyrerex.Mobile.Droid
 {
-    [Service(Enabled = true)]
+    [BroadcastReceiver(Enabled = true)]
     [IntentFilter(new[] { "com.cyrerex.droid.intent.APPBOY_PUSH_RECEIVED", "com.cyrerex.droid.intent.APPBOY_NOTIFICATION_OPENED" })]
     public class CustomBroadcastReceiver : BroadcastReceiver
     {
