@@ -53,6 +53,8 @@ namespace Cyrerex.Tests.Renderers
             Assert.Equal(60 - 42, view.LineSpacingExtra);
             label.Bold = true;
             Assert.Equal("TradeGothicLTStd-BdCn20.otf", view.Typeface.AssetPath);
+            label.IsStrikeThrough = false;
+            Assert.False(view.PaintFlags.HasFlag(PaintFlags.StrikeThruText));
         }
 
         [Fact]

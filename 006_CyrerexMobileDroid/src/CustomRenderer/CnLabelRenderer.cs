@@ -80,6 +80,10 @@ namespace Cyrerex.Mobile.Droid.CustomRenderer
                 // Adds the strike-through flag while IsStrikeThrough is true.
                 Control.PaintFlags |= Android.Graphics.PaintFlags.StrikeThruText;
             }
+            else
+            {
+                Control.PaintFlags &= ~Android.Graphics.PaintFlags.StrikeThruText;
+            }
         }
 
         private void UpdateLineHeight()
