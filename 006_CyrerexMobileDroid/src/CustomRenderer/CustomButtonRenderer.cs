@@ -108,25 +108,25 @@ namespace Cyrerex.Mobile.Droid.CustomRenderer
                     }
                 }
 
-                // Colour lists also match the first fitting entry; every state is either enabled
-                // or not, so the first two entries always win and the pressed text colour is never
-                // reached.
+                // Colour lists also match the first fitting entry, so disabled comes first and
+                // pressed comes before plain enabled; a pressed text colour left at its default
+                // keeps the normal one.
                 var colorList = new Android.Content.Res.ColorStateList
                 (
                     new int[][]
                     {
                         new int[] { -Android.Resource.Attribute.StateEnabled },
+                        new int[] { Android.Resource.Attribute.StatePressed },
                         new int[] { Android.Resource.Attribute.StateEnabled },
                         new int[] { -Android.Resource.Attribute.StateChecked },
-                        new int[] { Android.Resource.Attribute.StatePressed },
 
                     },
                     new int[]
                     {
                         button.DisabledTextColor.ToAndroid(),
+                        button.PressedTextColor == Color.Default ? button.NormalTextColor.ToAndroid() : button.PressedTextColor.ToAndroid(),
                         button.NormalTextColor.ToAndroid(),
-                        button.NormalTextColor.ToAndroid(),
-                        button.PressedTextColor.ToAndroid()
+                        button.NormalTextColor.ToAndroid()
                     }
                 );
                 Control.SetTextColor(colorList);
