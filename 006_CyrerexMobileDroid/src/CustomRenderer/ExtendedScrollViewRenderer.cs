@@ -21,7 +21,7 @@ namespace Cyrerex.Mobile.Droid.CustomRenderer
 
             // The hide-scroll-bar flag is read from the attached bindable property on each element
             // change.
-            if (Convert.ToBoolean(Element.GetValue(V.HideScrollBarProperty)))
+            if (Element != null && Convert.ToBoolean(Element.GetValue(V.HideScrollBarProperty)))
             {
                 // This guard returns whenever OldElement is set, so the unsubscribe below never
                 // runs, and the handler is attached only on the first assignment.
