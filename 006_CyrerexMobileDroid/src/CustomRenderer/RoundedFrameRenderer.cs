@@ -26,9 +26,9 @@ namespace Cyrerex.Mobile.Droid.CustomRenderer
         {
             base.OnElementChanged(e);
 
-            // The cast assumes every element is a RoundedFrame, and a null NewElement during
-            // teardown would throw here.
-            if (((e.NewElement as RoundedFrame)).ShadowAndroid)
+            // Only a RoundedFrame can ask for a shadow; a null NewElement during teardown is
+            // skipped.
+            if ((e.NewElement as RoundedFrame)?.ShadowAndroid == true)
             {
                 // Elevation together with TranslationZ sets the height of the native shadow, which
                 // is 18 in total.
