@@ -20,6 +20,8 @@ namespace DrawShape.Android
 
         protected override void OnElementPropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
+            base.OnElementPropertyChanged(sender, e);
+
             // Any change to the element's properties simply redraws the circle.
             Control.Invalidate();
         }
