@@ -14,7 +14,7 @@ namespace Cyrerex.Mobile.Droid.Haptic
     /// </summary>
     public class HapticNotificator : IHapticNotificator
     {
-        private readonly Vibrator vibrator = (Vibrator)Application.Context.GetSystemService(Android.Content.Context.VibratorService);
+        private Vibrator vibrator = (Vibrator)Application.Context.GetSystemService(Android.Content.Context.VibratorService);
 
         public bool Notify(VibrationType vibrationType = VibrationType.Short)
         {
@@ -65,8 +65,9 @@ namespace Cyrerex.Mobile.Droid.Haptic
         public void CancelAll()
         {
             vibrator.Cancel();
-            // After Dispose, this instance's vibrator must not be used again.
+            // After Dispose, a fresh vibrator reference is obtained for later use.
             vibrator.Dispose();
+            vibrator = (Vibrator)Application.Context.GetSystemService(Android.Content.Context.VibratorService);
         }
 
         public bool NotificationFeedback(NotificationFeedbackType notificationFeedbackType = NotificationFeedbackType.Short)
