@@ -30,7 +30,7 @@ namespace Cyrerex.Tests.Renderers
             var view = new RoundedImageView(activity);
             view.Layout(30, 0, 330, 200);
             clip = Draw(view).Drawings[0];
-            Assert.Equal(new[] { "RoundRect 30,3,300,200 9,9,9,9,0,0,0,0 CW" }, ((Path)clip.Args[0]).Shapes);
+            Assert.Equal(new[] { "RoundRect 0,3,300,200 9,9,9,9,0,0,0,0 CW" }, ((Path)clip.Args[0]).Shapes);
         }
 
         [Theory]

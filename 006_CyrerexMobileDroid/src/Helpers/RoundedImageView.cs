@@ -33,7 +33,7 @@ namespace Cyrerex.Mobile.Droid.Helpers
             float px = TypedValue.ApplyDimension(ComplexUnitType.Dip, dpRadio, Xamarin.Forms.Forms.Context.Resources.DisplayMetrics);
             float py = TypedValue.ApplyDimension(ComplexUnitType.Dip, dpTop, Xamarin.Forms.Forms.Context.Resources.DisplayMetrics);
             var path = new Path();
-            var rect = new RectF(Left, py, Width, Height);
+            var rect = new RectF(0, py, Width, Height);
             // Radii are x,y pairs for top-left, top-right, bottom-right and bottom-left.
             path.AddRoundRect(rect, new[] { px, px, px, px, 0, 0, 0, 0 }, Path.Direction.Cw);
             canvas.ClipPath(path);
