@@ -105,7 +105,7 @@ namespace Cyrerex.Tests.Services
             var purchase = events[8].Parameters;
             Assert.Equal(("ABC123", 120.5, 20.0, "EUR", "ConfirmationPage"), (purchase.GetString("transaction_id"), purchase.GetDouble("value"), purchase.GetDouble("tax"), purchase.GetString("currency"), purchase.GetString("scName")));
             Assert.Equal("MAD - BCN", ((Bundle)purchase.GetParcelableArrayList("items")[0]).GetString("item_name"));
-            Assert.Equal("HomePage", events[9].Parameters.GetString("Home"));
+            Assert.Equal(("Home", "HomePage"), (events[9].Parameters.GetString("screen_name"), events[9].Parameters.GetString("screen_class")));
             Assert.Equal("user-7", firebase.UserId);
             Assert.Equal(Convert.ToBase64String(Encoding.UTF8.GetBytes("ana@cyrerex.example")), Appboy.GetInstance(Phone).ChangedUsers.Last());
         }

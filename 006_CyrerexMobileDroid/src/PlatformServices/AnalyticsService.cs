@@ -209,8 +209,9 @@ namespace Cyrerex.Mobile.Droid.PlatformServices
             EnsureInstance();
 
             Bundle bundle = new Bundle();
-            // The screen name is used as the bundle key, and the screen class as its value.
-            bundle.PutString(screenName, screenClass);
+            // The screen name and screen class go under their standard Firebase parameter keys.
+            bundle.PutString("screen_name", screenName);
+            bundle.PutString("screen_class", screenClass);
             _analytics.LogEvent("screen_view", bundle);
         }
         /// <summary>
