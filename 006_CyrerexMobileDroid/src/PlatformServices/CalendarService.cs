@@ -86,15 +86,15 @@ namespace Cyrerex.Mobile.Droid.PlatformServices
             // The ICU pattern has to match the .NET format used below, e.g. "March 05, 2024,
             // 09:30PM", so the round trip gives epoch milliseconds.
             var style = "MMMM dd, yyyy, h:mmaa";
-            Android.Icu.Text.SimpleDateFormat sim = new Android.Icu.Text.SimpleDateFormat(style); 
+            Android.Icu.Text.SimpleDateFormat sim = new Android.Icu.Text.SimpleDateFormat(style, Java.Util.Locale.Us); 
             
             
             // The date is rendered as text and reparsed, so it is read as wall-clock time in the
             // device default zone.
-            string dateString = flight.DepartureDate.ToString("MMMM dd, yyyy, hh:mmtt");
+            string dateString = flight.DepartureDate.ToString("MMMM dd, yyyy, hh:mmtt", System.Globalization.CultureInfo.InvariantCulture);
             startMillis = sim.Parse(dateString).Time;
 
-            dateString = flight.ArrivalDate.ToString("MMMM dd, yyyy, hh:mmtt");
+            dateString = flight.ArrivalDate.ToString("MMMM dd, yyyy, hh:mmtt", System.Globalization.CultureInfo.InvariantCulture);
             endMillis= sim.Parse(dateString).Time;
 
             if (!isAdded)

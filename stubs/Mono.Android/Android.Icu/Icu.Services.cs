@@ -30,18 +30,25 @@ namespace Android.Icu.Text
     {
         readonly string pattern;
 
+        readonly Java.Util.Locale locale;
+
         public SimpleDateFormat(string pattern)
         {
             this.pattern = pattern;
         }
 
+        public SimpleDateFormat(string pattern, Java.Util.Locale locale) : this(pattern)
+        {
+            this.locale = locale;
+        }
+
         /// <summary>
-        /// Reads the text as a wall-clock time in the device's time zone. ICU's pattern letters are .NET's but for
-        /// the AM/PM marker, 'a' in ICU and "tt" in .NET.
+        /// Reads the text as a wall-clock time in the device's time zone, in the locale given, else the device's.
+        /// ICU's pattern letters are .NET's but for the AM/PM marker, 'a' in ICU and "tt" in .NET.
         /// </summary>
         public Java.Util.Date Parse(string text)
         {
-            var locale = Java.Util.Locale.Default;
+            var locale = this.locale ?? Java.Util.Locale.Default;
             var culture = new CultureInfo(locale.Country.Length == 0 ? locale.Language : locale.Language + "-" + locale.Country);
             var format = Regex.Replace(pattern, "a+", "tt");
             var time = DateTime.ParseExact(text, format, culture);

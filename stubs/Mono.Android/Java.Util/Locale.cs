@@ -19,6 +19,8 @@ namespace Java.Util
 
         static Locale defaultLocale;
 
+        public static Locale Us { get; } = new Locale("en", "US");
+
         // The device's locale: the one set, else the current culture's.
         public static Locale Default
         {
