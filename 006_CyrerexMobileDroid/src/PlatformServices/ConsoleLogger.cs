@@ -53,8 +53,7 @@ namespace Cyrerex.Mobile.Droid.PlatformServices
                 {
                     // Values in Exception.Data that are not strings are sent as empty strings.
                     string val = item.Value as string ?? string.Empty;
-                    // A Data key that matches an existing property name throws on Add.
-                    eventProperties.Add(item.Key.ToString(), val);
+                    eventProperties[item.Key.ToString()] = val;
                 }
 
                 Crashes.TrackError(exception, eventProperties);
@@ -83,7 +82,7 @@ namespace Cyrerex.Mobile.Droid.PlatformServices
                 foreach (System.Collections.DictionaryEntry item in exception.Data)
                 {
                     string val = item.Value as string ?? string.Empty;
-                    eventProperties.Add(item.Key.ToString(), val);
+                    eventProperties[item.Key.ToString()] = val;
                 }
 
                 Crashes.TrackError(exception, eventProperties);
