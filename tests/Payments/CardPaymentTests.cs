@@ -149,16 +149,27 @@ namespace Cyrerex.Tests.Payments
             Assert.Equal("Failed to make challenge, missing reference to initial transaction.", e2.Message);
         }
 
+        // A completed fingerprint closes its transaction, so a challenge after it has none either.
         [Theory]
-        [InlineData(false, "e30=", "Failed to make challenge, missing reference to initial transaction.")]
-        [InlineData(true, "not Base64!", "JSON parsing of ChallengeToken failed")]
-        public async Task Challenge_WithoutTransactionOrWithBadToken_Throws(bool fingerprintFirst, string token, string error)
+        [InlineData(false)]
+        [InlineData(true)]
+        public async Task Challenge_WithoutTransaction_Throws(bool fingerprintFirst)
         {
             if (fingerprintFirst)
                 await adyen.Authenticate(Fingerprint(), "client-key-1");
 
-            var e = await Assert.ThrowsAsync<Exception>(() => adyen.Authenticate(Action("challenge", token), "client-key-1"));
-            Assert.Equal(error, e.Message);
+            var e = await Assert.ThrowsAsync<Exception>(() => adyen.Authenticate(Action("challenge", "e30="), "client-key-1"));
+            Assert.Equal("Failed to make challenge, missing reference to initial transaction.", e.Message);
+        }
+
+        [Fact]
+        public async Task Fingerprint_ChallengeAnswerWithABadToken_Throws()
+        {
+            server.NextChallenge = true;
+            server.NextChallengeToken = "not Base64!";
+
+            var e = await Assert.ThrowsAsync<Exception>(() => adyen.Authenticate(Fingerprint(), "client-key-1"));
+            Assert.Equal("JSON parsing of ChallengeToken failed", e.Message);
         }
     }
 }

@@ -22,6 +22,9 @@ namespace JavaSdks.Checkout
         // Answer the next fingerprint with a challenge rather than a result.
         public bool NextChallenge;
 
+        // The token of the next challenge; none set names a new transaction of the access control server.
+        public string NextChallengeToken;
+
         // The transStatus of the next result; none set answers "N" (not authenticated).
         public string NextTransStatus;
 
@@ -82,7 +85,7 @@ namespace JavaSdks.Checkout
                     ["details"] = new JsonObject { ["threeDSResult"] = Base64(new JsonObject {
                         ["transStatus"] = NextTransStatus ?? "N", ["sdkTransID"] = (string)fingerprint["sdkTransID"] }) },
                 };
-                (NextChallenge, NextTransStatus) = (false, null);
+                (NextChallenge, NextChallengeToken, NextTransStatus) = (false, null, null);
                 Received.Add(new Submission(clientKey, fingerprint, paymentData, answer));
             }
             return (200, (JsonObject)answer.DeepClone());
@@ -97,7 +100,7 @@ namespace JavaSdks.Checkout
                 ["paymentMethodType"] = "scheme",
                 ["paymentData"] = paymentData,
                 ["authorisationToken"] = Guid.NewGuid().ToString("N"),
-                ["token"] = Base64(new JsonObject {
+                ["token"] = NextChallengeToken ?? Base64(new JsonObject {
                     ["acsReferenceNumber"] = "ACS-STANDIN-1",
                     ["acsSignedContent"] = Convert.ToBase64String(Guid.NewGuid().ToByteArray()),
                     ["acsTransID"] = Guid.NewGuid().ToString(),

@@ -74,6 +74,7 @@ namespace Cyrerex.Mobile.Droid.PlatformServices.ThreeDS2
                     var resultResponse = fingerprintResponse.Details?.ThreeDSResult;
                     if (!string.IsNullOrEmpty(resultResponse))
                     {
+                        CloseTransaction();
                         return resultResponse; //done
                     }
                 }
