@@ -170,7 +170,7 @@ namespace Cyrerex.Tests.Services
             var intent = Phone.StartedActivities.Last();
             Assert.Equal(Intent.ActionView, intent.Action);
             Assert.Equal("market://details?id=com.cyrerex.mobile", intent.Data.ToString());
-            Assert.Equal(ActivityFlags.NewTask, intent.Flags);
+            Assert.Equal(ActivityFlags.NoHistory | ActivityFlags.MultipleTask | ActivityFlags.NewDocument | ActivityFlags.ClearTop | ActivityFlags.NewTask, intent.Flags);
         }
 
         [Fact]

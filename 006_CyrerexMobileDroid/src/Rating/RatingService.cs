@@ -36,10 +36,9 @@ namespace Cyrerex.Mobile.Droid.Rating
                 intent.AddFlags(ActivityFlags.ClearWhenTaskReset);
 #pragma warning restore XA0001 // Find issues with Android API usage
             }
-            // SetFlags replaces every flag set so far, so after these two calls only NewTask
-            // remains on the intent.
-            intent.SetFlags(ActivityFlags.ClearTop);
-            intent.SetFlags(ActivityFlags.NewTask);
+            // ClearTop and NewTask are added to the flags set so far.
+            intent.AddFlags(ActivityFlags.ClearTop);
+            intent.AddFlags(ActivityFlags.NewTask);
             return intent;
         }
         /// <summary>
