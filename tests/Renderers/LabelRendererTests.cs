@@ -68,6 +68,8 @@ namespace Cyrerex.Tests.Renderers
             label.LineHeight = 24;
             Assert.True(view.PaintFlags.HasFlag(PaintFlags.UnderlineText));
             Assert.Equal(24f, view.LineSpacingExtra);
+            label.IsUnderline = false;
+            Assert.False(view.PaintFlags.HasFlag(PaintFlags.UnderlineText));
         }
 
         [Fact]

@@ -59,26 +59,27 @@ namespace Cyrerex.Mobile.Droid.CustomRenderer
             }
         }
 
-        /// <summary>
-        /// The flag is only ever added. Setting IsStrikeThrough back to false leaves the line
-        /// drawn.
-        /// </summary>
         private void UpdateStrikeThrough(OblLabel stdLabel)
         {
             if (stdLabel.IsStrikeThrough)
             {
                 this.Control.PaintFlags |= PaintFlags.StrikeThruText;
             }
+            else
+            {
+                this.Control.PaintFlags &= ~PaintFlags.StrikeThruText;
+            }
         }
 
-        /// <summary>
-        /// As with strike-through, turning underline off does not clear the flag.
-        /// </summary>
         private void UpdateUnderline(OblLabel stdLabel)
         {
             if (stdLabel.IsUnderline)
             {
                 this.Control.PaintFlags |= PaintFlags.UnderlineText;
+            }
+            else
+            {
+                this.Control.PaintFlags &= ~PaintFlags.UnderlineText;
             }
         }
 
