@@ -56,7 +56,7 @@ namespace Cyrerex.Mobile.Droid.CustomRenderer
         {
             var element = (BoldLabel)Element;
             // The platform's TextView.LetterSpacing is only available from API 21.
-            if ((int)Build.VERSION.SdkInt >= 21)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.Lollipop)
             {
                 Control.LetterSpacing = (float)element.LetterSpacing;
             }

@@ -129,7 +129,7 @@ namespace Cyrerex.Mobile.Droid.CustomRenderer
             var el = (CnLabel) Element;
 
             // TextView.LetterSpacing exists from API 21. Older devices keep the default spacing.
-            if ((int)Android.OS.Build.VERSION.SdkInt >= 21) 
+            if (Android.OS.Build.VERSION.SdkInt >= Android.OS.BuildVersionCodes.Lollipop) 
             {
                 Control.LetterSpacing = (float)el.LetterSpacing;
             }

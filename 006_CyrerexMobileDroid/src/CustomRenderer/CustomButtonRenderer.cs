@@ -196,7 +196,7 @@ namespace Cyrerex.Mobile.Droid.CustomRenderer
 
                 // Elevation exists from API 21; setting it to zero removes the shadow that would
                 // otherwise show outside the rounded corners.
-                if ((int)Build.VERSION.SdkInt >= 21)
+                if (Build.VERSION.SdkInt >= BuildVersionCodes.Lollipop)
                 {
                     Control.Elevation = 0;
                 }

@@ -14,7 +14,7 @@ namespace Cyrerex.Mobile.Droid.Helpers
         /// </summary>
         public static Drawable GetDrawable(Android.Content.Context context, int id)
         {
-            if ((int)Build.VERSION.SdkInt >= 21)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.Lollipop)
             {
                 return ContextCompat.GetDrawable(context, id);
             }
