@@ -1,4 +1,5 @@
 using Cyrerex.Data.ApiModels.AbandonedBookingSearch;
+using Cyrerex.Data.ApiModels.CachePrice;
 using Cyrerex.Data.Json;
 using DotRezJson;
 using Newtonsoft.Json;
@@ -46,6 +47,15 @@ namespace Cyrerex.Tests.DotRezJson
             Assert.Equal("E12", res.Error.CodeError);
             Assert.True(JToken.DeepEquals(JObject.Parse(request), JObject.Parse(req.ToJson())));
             Assert.True(JToken.DeepEquals(JObject.Parse(response), JObject.Parse(res.ToJson())));
+        }
+
+        [Fact]
+        public void CachePriceKeepsThePerPassengerPricesCents()
+        {
+            var res = JsonConvert.DeserializeObject<CachePriceReponse>(
+                @"{""Content"":[{""Value"":[{""Price"":99.9,""PricePerPassenger"":49.95,""PriceWithFeePerPassenger"":52.45}]}],""Success"":true}");
+
+            Assert.Equal((49.95, 52.45), (res.Content[0].Value[0].PricePerPassenger, res.Content[0].Value[0].PriceWithFeePerPassenger));
         }
 
         [Fact]

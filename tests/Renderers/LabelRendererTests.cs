@@ -106,13 +106,14 @@ namespace Cyrerex.Tests.Renderers
         [Theory]
         [InlineData(BuildVersionCodes.Q, 4f)]
         [InlineData(BuildVersionCodes.Kitkat, 0f)]
-        public void GraphicAndH6Labels_TheirFonts_H6SpacedFromLollipop(BuildVersionCodes sdk, float letterSpacing)
+        public void GraphicAndH6Labels_TheirFonts_H6SpacedFromLollipop(BuildVersionCodes sdk, float letterSpacingDp)
         {
             Build.VERSION.SdkInt = sdk;
             try
             {
                 var h6 = Render(new H6Label());
-                Assert.Equal(("TradeGothicLTStd.otf", letterSpacing), (h6.Typeface.AssetPath, h6.LetterSpacing));
+                Assert.Equal("TradeGothicLTStd.otf", h6.Typeface.AssetPath);
+                Assert.Equal(letterSpacingDp * 3, h6.LetterSpacing * h6.TextSize, 3);
                 Assert.Equal("icomoon.ttf", Render(new GraphicLabel()).Typeface.AssetPath);
             }
             finally

@@ -23,11 +23,11 @@ namespace Cyrerex.Mobile.Droid.CustomRenderer
 
             var textView = Control;
 
-            // LetterSpacing needs API 21. The value is in ems, so 4 adds four character widths
-            // between letters.
+            // LetterSpacing needs API 21. The value is in ems, so the 4 dp between letters is
+            // taken as a share of the text size.
             if (Android.OS.Build.VERSION.SdkInt >= BuildVersionCodes.Lollipop)
             {
-                textView.LetterSpacing = 4;
+                textView.LetterSpacing = Context.ToPixels(4) / textView.TextSize;
             }
         }
     }

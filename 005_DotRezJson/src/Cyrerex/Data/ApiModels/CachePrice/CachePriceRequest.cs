@@ -167,20 +167,16 @@ namespace Cyrerex.Data.ApiModels.CachePrice
         [Newtonsoft.Json.JsonProperty("FareType")]
         public string FareType { get; set; }
         
-        /// <summary>
-        /// Per-passenger prices are long while the totals above are double, so any fractional part
-        /// in the JSON won't fit these members.
-        /// </summary>
         [Newtonsoft.Json.JsonProperty("PriceWithoutFeePerPassenger")]
-        public long PriceWithoutFeePerPassenger { get; set; }
+        public double PriceWithoutFeePerPassenger { get; set; }
         
         [Newtonsoft.Json.JsonProperty("PricePerPassenger")]
-        public long PricePerPassenger { get; set; }
+        public double PricePerPassenger { get; set; }
         
         [Newtonsoft.Json.JsonProperty("PriceWithFeePerPassenger")]
-        public long PriceWithFeePerPassenger { get; set; }
+        public double PriceWithFeePerPassenger { get; set; }
         
         [Newtonsoft.Json.JsonProperty("PriceWithCorporateMasterCardFeePerPassenger")]
-        public long PriceWithCorporateMasterCardFeePerPassenger { get; set; }
+        public double PriceWithCorporateMasterCardFeePerPassenger { get; set; }
     }
 }
